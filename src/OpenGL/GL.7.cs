@@ -430,6 +430,24 @@ namespace OpenGL
             try { Delegates.glGetQueryivARB(target, pname, p2.AddrOfPinnedObject()); }
             finally { p2.Free(); }
         }
+
+        /// <summary>
+        /// glGetString. The driver owns the returned characters; they are copied into a string.
+        /// </summary>
+        public static string GetString(int name)
+        {
+            return Marshal.PtrToStringAnsi(Delegates.glGetString(name));
+        }
+        /// <summary>
+        /// glGetTexImage. The byte array must be large enough for the level in the given format
+        /// and type.
+        /// </summary>
+        public static void GetTexImage(int target, int level, int format, int type, byte[] pixels)
+        {
+            var p2 = GCHandle.Alloc(pixels, GCHandleType.Pinned);
+            try { Delegates.glGetTexImage(target, level, format, type, p2.AddrOfPinnedObject()); }
+            finally { p2.Free(); }
+        }
     }
     #endregion
 }

@@ -110,8 +110,6 @@ namespace OpenGL {
 		public static void VertexAttrib1s(uint index,short x) { Delegates.glVertexAttrib1s(index, x);}
 		public static void VertexAttrib1sARB(uint index,short x) { Delegates.glVertexAttrib1sARB(index, x);}
 		public static void VertexAttrib1sNV(uint index,short x) { Delegates.glVertexAttrib1sNV(index, x);}
-		public static void VertexAttrib1sv(uint index,short[] v) { var pin_v=GCHandle.Alloc(v,GCHandleType.Pinned);try{Delegates.glVertexAttrib1sv(index, pin_v.AddrOfPinnedObject());} finally {pin_v.Free();}}
-		public static void VertexAttrib1sv(uint index,System.IntPtr v) { Delegates.glVertexAttrib1sv(index, v);}
 		public static void VertexAttrib1svARB(uint index,short[] v) { var pin_v=GCHandle.Alloc(v,GCHandleType.Pinned);try{Delegates.glVertexAttrib1svARB(index, pin_v.AddrOfPinnedObject());} finally {pin_v.Free();}}
 		public static void VertexAttrib1svARB(uint index,System.IntPtr v) { Delegates.glVertexAttrib1svARB(index, v);}
 		public static void VertexAttrib1svNV(uint index,short[] v) { var pin_v=GCHandle.Alloc(v,GCHandleType.Pinned);try{Delegates.glVertexAttrib1svNV(index, pin_v.AddrOfPinnedObject());} finally {pin_v.Free();}}
@@ -119,17 +117,12 @@ namespace OpenGL {
 		public static void VertexAttrib2d(uint index,double x,double y) { Delegates.glVertexAttrib2d(index, x, y);}
 		public static void VertexAttrib2dARB(uint index,double x,double y) { Delegates.glVertexAttrib2dARB(index, x, y);}
 		public static void VertexAttrib2dNV(uint index,double x,double y) { Delegates.glVertexAttrib2dNV(index, x, y);}
-		public static void VertexAttrib2dv(uint index,System.IntPtr v) { Delegates.glVertexAttrib2dv(index, v);}
-		public static void VertexAttrib2dv(uint index,double[] v) { var pin_v=GCHandle.Alloc(v,GCHandleType.Pinned);try{Delegates.glVertexAttrib2dv(index, pin_v.AddrOfPinnedObject());} finally {pin_v.Free();}}
 		public static void VertexAttrib2dvARB(uint index,double[] v) { var pin_v=GCHandle.Alloc(v,GCHandleType.Pinned);try{Delegates.glVertexAttrib2dvARB(index, pin_v.AddrOfPinnedObject());} finally {pin_v.Free();}}
 		public static void VertexAttrib2dvARB(uint index,System.IntPtr v) { Delegates.glVertexAttrib2dvARB(index, v);}
 		public static void VertexAttrib2dvNV(uint index,double[] v) { var pin_v=GCHandle.Alloc(v,GCHandleType.Pinned);try{Delegates.glVertexAttrib2dvNV(index, pin_v.AddrOfPinnedObject());} finally {pin_v.Free();}}
 		public static void VertexAttrib2dvNV(uint index,System.IntPtr v) { Delegates.glVertexAttrib2dvNV(index, v);}
-		public static void VertexAttrib2f(uint index,float x,float y) { Delegates.glVertexAttrib2f(index, x, y);}
 		public static void VertexAttrib2fARB(uint index,float x,float y) { Delegates.glVertexAttrib2fARB(index, x, y);}
 		public static void VertexAttrib2fNV(uint index,float x,float y) { Delegates.glVertexAttrib2fNV(index, x, y);}
-		public static void VertexAttrib2fv(uint index,System.IntPtr v) { Delegates.glVertexAttrib2fv(index, v);}
-		public static void VertexAttrib2fv(uint index,float[] v) { var pin_v=GCHandle.Alloc(v,GCHandleType.Pinned);try{Delegates.glVertexAttrib2fv(index, pin_v.AddrOfPinnedObject());} finally {pin_v.Free();}}
 		public static void VertexAttrib2fvARB(uint index,System.IntPtr v) { Delegates.glVertexAttrib2fvARB(index, v);}
 		public static void VertexAttrib2fvARB(uint index,float[] v) { var pin_v=GCHandle.Alloc(v,GCHandleType.Pinned);try{Delegates.glVertexAttrib2fvARB(index, pin_v.AddrOfPinnedObject());} finally {pin_v.Free();}}
 		public static void VertexAttrib2fvNV(uint index,float[] v) { var pin_v=GCHandle.Alloc(v,GCHandleType.Pinned);try{Delegates.glVertexAttrib2fvNV(index, pin_v.AddrOfPinnedObject());} finally {pin_v.Free();}}
@@ -137,11 +130,8 @@ namespace OpenGL {
 		public static void VertexAttrib2hNV(uint index,short x,short y) { Delegates.glVertexAttrib2hNV(index, x, y);}
 		public static void VertexAttrib2hvNV(uint index,short[] v) { var pin_v=GCHandle.Alloc(v,GCHandleType.Pinned);try{Delegates.glVertexAttrib2hvNV(index, pin_v.AddrOfPinnedObject());} finally {pin_v.Free();}}
 		public static void VertexAttrib2hvNV(uint index,System.IntPtr v) { Delegates.glVertexAttrib2hvNV(index, v);}
-		public static void VertexAttrib2s(uint index,short x,short y) { Delegates.glVertexAttrib2s(index, x, y);}
 		public static void VertexAttrib2sARB(uint index,short x,short y) { Delegates.glVertexAttrib2sARB(index, x, y);}
 		public static void VertexAttrib2sNV(uint index,short x,short y) { Delegates.glVertexAttrib2sNV(index, x, y);}
-		public static void VertexAttrib2sv(uint index,System.IntPtr v) { Delegates.glVertexAttrib2sv(index, v);}
-		public static void VertexAttrib2sv(uint index,short[] v) { var pin_v=GCHandle.Alloc(v,GCHandleType.Pinned);try{Delegates.glVertexAttrib2sv(index, pin_v.AddrOfPinnedObject());} finally {pin_v.Free();}}
 		public static void VertexAttrib2svARB(uint index,short[] v) { var pin_v=GCHandle.Alloc(v,GCHandleType.Pinned);try{Delegates.glVertexAttrib2svARB(index, pin_v.AddrOfPinnedObject());} finally {pin_v.Free();}}
 		public static void VertexAttrib2svARB(uint index,System.IntPtr v) { Delegates.glVertexAttrib2svARB(index, v);}
 		public static void VertexAttrib2svNV(uint index,System.IntPtr v) { Delegates.glVertexAttrib2svNV(index, v);}
@@ -149,17 +139,12 @@ namespace OpenGL {
 		public static void VertexAttrib3d(uint index,double x,double y,double z) { Delegates.glVertexAttrib3d(index, x, y, z);}
 		public static void VertexAttrib3dARB(uint index,double x,double y,double z) { Delegates.glVertexAttrib3dARB(index, x, y, z);}
 		public static void VertexAttrib3dNV(uint index,double x,double y,double z) { Delegates.glVertexAttrib3dNV(index, x, y, z);}
-		public static void VertexAttrib3dv(uint index,System.IntPtr v) { Delegates.glVertexAttrib3dv(index, v);}
-		public static void VertexAttrib3dv(uint index,double[] v) { var pin_v=GCHandle.Alloc(v,GCHandleType.Pinned);try{Delegates.glVertexAttrib3dv(index, pin_v.AddrOfPinnedObject());} finally {pin_v.Free();}}
 		public static void VertexAttrib3dvARB(uint index,double[] v) { var pin_v=GCHandle.Alloc(v,GCHandleType.Pinned);try{Delegates.glVertexAttrib3dvARB(index, pin_v.AddrOfPinnedObject());} finally {pin_v.Free();}}
 		public static void VertexAttrib3dvARB(uint index,System.IntPtr v) { Delegates.glVertexAttrib3dvARB(index, v);}
 		public static void VertexAttrib3dvNV(uint index,System.IntPtr v) { Delegates.glVertexAttrib3dvNV(index, v);}
 		public static void VertexAttrib3dvNV(uint index,double[] v) { var pin_v=GCHandle.Alloc(v,GCHandleType.Pinned);try{Delegates.glVertexAttrib3dvNV(index, pin_v.AddrOfPinnedObject());} finally {pin_v.Free();}}
-		public static void VertexAttrib3f(uint index,float x,float y,float z) { Delegates.glVertexAttrib3f(index, x, y, z);}
 		public static void VertexAttrib3fARB(uint index,float x,float y,float z) { Delegates.glVertexAttrib3fARB(index, x, y, z);}
 		public static void VertexAttrib3fNV(uint index,float x,float y,float z) { Delegates.glVertexAttrib3fNV(index, x, y, z);}
-		public static void VertexAttrib3fv(uint index,float[] v) { var pin_v=GCHandle.Alloc(v,GCHandleType.Pinned);try{Delegates.glVertexAttrib3fv(index, pin_v.AddrOfPinnedObject());} finally {pin_v.Free();}}
-		public static void VertexAttrib3fv(uint index,System.IntPtr v) { Delegates.glVertexAttrib3fv(index, v);}
 		public static void VertexAttrib3fvARB(uint index,float[] v) { var pin_v=GCHandle.Alloc(v,GCHandleType.Pinned);try{Delegates.glVertexAttrib3fvARB(index, pin_v.AddrOfPinnedObject());} finally {pin_v.Free();}}
 		public static void VertexAttrib3fvARB(uint index,System.IntPtr v) { Delegates.glVertexAttrib3fvARB(index, v);}
 		public static void VertexAttrib3fvNV(uint index,float[] v) { var pin_v=GCHandle.Alloc(v,GCHandleType.Pinned);try{Delegates.glVertexAttrib3fvNV(index, pin_v.AddrOfPinnedObject());} finally {pin_v.Free();}}
@@ -167,11 +152,8 @@ namespace OpenGL {
 		public static void VertexAttrib3hNV(uint index,short x,short y,short z) { Delegates.glVertexAttrib3hNV(index, x, y, z);}
 		public static void VertexAttrib3hvNV(uint index,short[] v) { var pin_v=GCHandle.Alloc(v,GCHandleType.Pinned);try{Delegates.glVertexAttrib3hvNV(index, pin_v.AddrOfPinnedObject());} finally {pin_v.Free();}}
 		public static void VertexAttrib3hvNV(uint index,System.IntPtr v) { Delegates.glVertexAttrib3hvNV(index, v);}
-		public static void VertexAttrib3s(uint index,short x,short y,short z) { Delegates.glVertexAttrib3s(index, x, y, z);}
 		public static void VertexAttrib3sARB(uint index,short x,short y,short z) { Delegates.glVertexAttrib3sARB(index, x, y, z);}
 		public static void VertexAttrib3sNV(uint index,short x,short y,short z) { Delegates.glVertexAttrib3sNV(index, x, y, z);}
-		public static void VertexAttrib3sv(uint index,short[] v) { var pin_v=GCHandle.Alloc(v,GCHandleType.Pinned);try{Delegates.glVertexAttrib3sv(index, pin_v.AddrOfPinnedObject());} finally {pin_v.Free();}}
-		public static void VertexAttrib3sv(uint index,System.IntPtr v) { Delegates.glVertexAttrib3sv(index, v);}
 		public static void VertexAttrib3svARB(uint index,short[] v) { var pin_v=GCHandle.Alloc(v,GCHandleType.Pinned);try{Delegates.glVertexAttrib3svARB(index, pin_v.AddrOfPinnedObject());} finally {pin_v.Free();}}
 		public static void VertexAttrib3svARB(uint index,System.IntPtr v) { Delegates.glVertexAttrib3svARB(index, v);}
 		public static void VertexAttrib3svNV(uint index,short[] v) { var pin_v=GCHandle.Alloc(v,GCHandleType.Pinned);try{Delegates.glVertexAttrib3svNV(index, pin_v.AddrOfPinnedObject());} finally {pin_v.Free();}}
@@ -192,8 +174,6 @@ namespace OpenGL {
 		public static void VertexAttrib4d(uint index,double x,double y,double z,double w) { Delegates.glVertexAttrib4d(index, x, y, z, w);}
 		public static void VertexAttrib4dARB(uint index,double x,double y,double z,double w) { Delegates.glVertexAttrib4dARB(index, x, y, z, w);}
 		public static void VertexAttrib4dNV(uint index,double x,double y,double z,double w) { Delegates.glVertexAttrib4dNV(index, x, y, z, w);}
-		public static void VertexAttrib4dv(uint index,System.IntPtr v) { Delegates.glVertexAttrib4dv(index, v);}
-		public static void VertexAttrib4dv(uint index,double[] v) { var pin_v=GCHandle.Alloc(v,GCHandleType.Pinned);try{Delegates.glVertexAttrib4dv(index, pin_v.AddrOfPinnedObject());} finally {pin_v.Free();}}
 		public static void VertexAttrib4dvARB(uint index,System.IntPtr v) { Delegates.glVertexAttrib4dvARB(index, v);}
 	}
 }

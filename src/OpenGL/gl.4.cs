@@ -1962,5 +1962,23 @@ namespace OpenGL
             // here.
             Delegates.glFrustum(left, right, bottom, top, zNear, zFar);
         }
+
+        /// <summary>
+        /// glGenLists. Returns the first of range consecutive empty display list names, or 0.
+        /// </summary>
+        public static uint GenLists(int range)
+        {
+            return Delegates.glGenLists(range);
+        }
+
+        /// <summary>
+        /// glGenTextures. Fills textures with n unused texture names.
+        /// </summary>
+        public static void GenTextures(int n, uint[] textures)
+        {
+            GCHandle pinned = GCHandle.Alloc(textures, GCHandleType.Pinned);
+            try { Delegates.glGenTextures(n, pinned.AddrOfPinnedObject()); }
+            finally { pinned.Free(); }
+        }
     }
 }

@@ -298,6 +298,12 @@ namespace OpenGL
 			}
 		}
 
+		/// <summary>
+		/// Offset from a matrix mode to the query of its matrix: MODELVIEW (5888) gives
+		/// MODELVIEW_MATRIX (2982), and PROJECTION and TEXTURE likewise.
+		/// </summary>
+		private const int _matrixmode = 2982 - 5888;
+
 		public static float[] CurrentMatrixFloat
       {
          get
