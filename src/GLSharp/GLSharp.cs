@@ -345,7 +345,7 @@ namespace GLSharp
 		{
 			// All three draw methods read vertexes directly and assume the eight-entry corner
 			// layout; a box made by the empty constructor has none.
-			OpenGL.gl.Begin( OpenGL.GL_POINTS );
+			OpenGL.gl.Begin( OpenGL.gl.GL_POINTS );
 			OpenGL.gl.Vertex3fv( vertexes[0] );
 			OpenGL.gl.Vertex3fv( vertexes[1] );
 			OpenGL.gl.Vertex3fv( vertexes[2] );
@@ -361,7 +361,7 @@ namespace GLSharp
 		{
 			// GL_LINES takes vertex pairs, so each edge is sent as two points: four near edges,
 			// four far edges, then four joining edges.
-			OpenGL.gl.Begin( OpenGL.GL_LINES );
+			OpenGL.gl.Begin( OpenGL.gl.GL_LINES );
 			OpenGL.gl.Vertex3fv( vertexes[0] );
 			OpenGL.gl.Vertex3fv( vertexes[1] );
 			OpenGL.gl.Vertex3fv( vertexes[1] );
@@ -395,7 +395,7 @@ namespace GLSharp
 		{
 			// Normals are fixed axis vectors, correct only while the box is still axis-aligned in
 			// the space it is drawn in.
-			OpenGL.gl.Begin( OpenGL.GL_QUADS );
+			OpenGL.gl.Begin( OpenGL.gl.GL_QUADS );
 			OpenGL.gl.Normal3f( 0.0f, 0.0f, -1.0f );
 			OpenGL.gl.Vertex3fv( vertexes[0] );
 			OpenGL.gl.Vertex3fv( vertexes[1] );
@@ -477,7 +477,7 @@ namespace GLSharp
 
 		private void DrawPoints()
 		{
-			OpenGL.gl.Begin( OpenGL.GL_POINTS );
+			OpenGL.gl.Begin( OpenGL.gl.GL_POINTS );
 			OpenGL.gl.Vertex3fv( vertexes[0] );
 			OpenGL.gl.Vertex3fv( vertexes[1] );
 			OpenGL.gl.Vertex3fv( vertexes[2] );
@@ -491,7 +491,7 @@ namespace GLSharp
 
 		private void DrawLines()
 		{
-			OpenGL.gl.Begin( OpenGL.GL_LINES );
+			OpenGL.gl.Begin( OpenGL.gl.GL_LINES );
 			OpenGL.gl.Vertex3fv( vertexes[0] );
 			OpenGL.gl.Vertex3fv( vertexes[1] );
 			OpenGL.gl.Vertex3fv( vertexes[1] );
@@ -523,7 +523,7 @@ namespace GLSharp
 
 		private void DrawPolygons()
 		{
-			OpenGL.gl.Begin( OpenGL.GL_QUADS );
+			OpenGL.gl.Begin( OpenGL.gl.GL_QUADS );
 			// Normals come from each face's own corners, since after a transform or for a
 			// perspective frustum the faces are no longer axis-aligned.
 			OpenGL.gl.Normal3fv( Vector.FaceNormal( vertexes[0], vertexes[1], vertexes[2], vertexes[3] ) );

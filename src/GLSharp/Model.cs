@@ -357,8 +357,8 @@ namespace GLSharp
             if (!Listed && DisplayListEnabled) GenList(context);
             // Lighting is set for each model and is not restored, so a child that leaves it at its
             // default turns it off for what is drawn after it.
-            if (Lighting) OpenGL.gl.Enable(GL.GL_LIGHTING);
-            else OpenGL.gl.Disable(GL.GL_LIGHTING);
+            if (Lighting) OpenGL.gl.Enable(OpenGL.gl.GL_LIGHTING);
+            else OpenGL.gl.Disable(OpenGL.gl.GL_LIGHTING);
             // The push keeps this model's transform, and the transforms of its children inside it,
             // from reaching siblings drawn later.
             OpenGL.gl.PushMatrix();
@@ -395,7 +395,7 @@ namespace GLSharp
         {
             OnPreDrawScene();
             if (!Listed && DisplayListEnabled) GenList(context);
-            OpenGL.gl.Disable(GL.GL_LIGHTING);
+            OpenGL.gl.Disable(OpenGL.gl.GL_LIGHTING);
             OpenGL.gl.PushMatrix();
             ApplyPosition();
             OnPreDrawModel();
@@ -804,8 +804,8 @@ namespace GLSharp
             if (aabb.vertexes == null) return;
             // Lighting and line state are pushed and popped, so drawing the box leaves the
             // caller's GL state unchanged.
-            OpenGL.gl.PushAttrib(GL.GL_LIGHTING_BIT | GL.GL_LINE_BIT);
-            OpenGL.gl.Disable(GL.GL_LIGHTING);
+            OpenGL.gl.PushAttrib(OpenGL.gl.GL_LIGHTING_BIT | OpenGL.gl.GL_LINE_BIT);
+            OpenGL.gl.Disable(OpenGL.gl.GL_LIGHTING);
             OpenGL.gl.LineWidth(1.0f);
             // A root is drawn in red and a nested model in green.
             if (parent == null) OpenGL.gl.Color4f(1.0f, 0, 0, 0.6f);

@@ -98,6 +98,9 @@ namespace GLSharp
 			// The new context becomes current on the calling thread, so gl calls made right after
 			// construction go to it.
 			this.MakeCurrent();
+			// The gl wrappers reach the driver through the Delegates fields, which need a current
+			// context to be looked up.
+			Delegates.Load();
 		}
 
       /// <summary>

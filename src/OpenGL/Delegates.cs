@@ -1,7 +1,11 @@
 using System;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Security.Permissions;
 
+
+// The fields are assigned by reflection in Load.
+#pragma warning disable 0649
 
 namespace OpenGL
 {
@@ -5574,5 +5578,40 @@ namespace OpenGL
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
         public delegate void glWindowPos2ivDelegate(IntPtr v);
         internal static glWindowPos2ivDelegate glWindowPos2iv;
+
+        /// <summary>
+        /// Set once every field has been looked up; the entry points are the same for every
+        /// context of the process.
+        /// </summary>
+        private static bool loaded;
+
+        /// <summary>
+        /// Assigns every field from the driver of the current context: first from
+        /// wglGetProcAddress, then, where that gives nothing (the GL 1.1 entry points on Windows),
+        /// from opengl32's own export. A name the driver lacks leaves its field null. Needs a
+        /// current context; runs once per process.
+        /// </summary>
+        internal static void Load()
+        {
+            if (loaded)
+                return;
+            foreach (FieldInfo field in typeof(Delegates).GetFields(BindingFlags.Static | BindingFlags.NonPublic))
+            {
+                if (!typeof(Delegate).IsAssignableFrom(field.FieldType))
+                    continue;
+                IntPtr address = wgl.GetProcAddress(field.Name);
+                if (address == IntPtr.Zero)
+                    address = GetProcAddress(LoadLibrary("opengl32.dll"), field.Name);
+                if (address != IntPtr.Zero)
+                    field.SetValue(null, Marshal.GetDelegateForFunctionPointer(address, field.FieldType));
+            }
+            loaded = true;
+        }
+
+        [DllImport("kernel32.dll")]
+        private static extern IntPtr LoadLibrary(string lpFileName);
+
+        [DllImport("kernel32.dll", CharSet = CharSet.Ansi)]
+        private static extern IntPtr GetProcAddress(IntPtr hModule, string lpProcName);
 	}
 }
