@@ -223,11 +223,12 @@ namespace GLSharp
             if (glVersion < 0)
             {
                String glString = gl.GetString(gl.VERSION);
-               String[] glArray = glString.Split('.', ' ');
-               // Joins the first three tokens as major.minorRelease, e.g. "4.5.0 NVIDIA" becomes
-               // 4.50 and "3.3.12345" becomes 3.312345. A version string with fewer than three
-               // tokens throws here.
-               glVersion = float.Parse(glArray[0] + "." + glArray[1] + glArray[2]);
+               // The version number is the string's first word, major.minor[.release]; vendor
+               // text follows after a space.
+               String[] glArray = glString.Split(' ')[0].Split('.');
+               // Joins the numbers as major.minorRelease, e.g. "4.5.0 NVIDIA" becomes 4.50,
+               // "3.3.12345" becomes 3.312345 and "4.5 (Compatibility Profile) Mesa" becomes 4.5.
+               glVersion = float.Parse(glArray[0] + "." + String.Join("", glArray, 1, glArray.Length - 1), System.Globalization.CultureInfo.InvariantCulture);
             }
             return glVersion;
          }
