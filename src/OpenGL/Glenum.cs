@@ -210,18 +210,15 @@ namespace OpenGL
 		{
 			// size is passed separately from the array. It should not exceed buffer.Length,
 			// because the native side trusts size rather than the managed length.
-			GCHandle h_buffer = GCHandle.Alloc(buffer, GCHandleType.Pinned);
-			try
-			{
-				// The pin covers only this call. The address handed to the native side is not
-				// pinned by this wrapper once the method returns.
-				Delegates.glSelectBuffer(size, h_buffer.AddrOfPinnedObject());
-			}
-			finally
-			{
-				h_buffer.Free();
-			}
+			// GL writes the hit records later, when RenderMode leaves select mode, so the array
+			// stays pinned until the next SelectBuffer call replaces it.
+			if (selectBufferPin.IsAllocated)
+				selectBufferPin.Free();
+			selectBufferPin = GCHandle.Alloc(buffer, GCHandleType.Pinned);
+			Delegates.glSelectBuffer(size, selectBufferPin.AddrOfPinnedObject());
 		}
+
+		private static GCHandle selectBufferPin;
 
 		// Function/Delegate: SelectBuffer
 		public static void SelectBuffer(int size, [In,Out] IntPtr buffer)
