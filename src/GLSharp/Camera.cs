@@ -259,12 +259,14 @@ namespace GLSharp
                     {
                         lookPoint = this.pinnedCenter;
                     }
+                    // The axis is the up vector orthogonalized against the current view, so the
+                    // turn stays in the screen's horizontal plane. It is taken before the Sub
+                    // below changes the look point in place.
+                    var verticalP = this.GetVerticalVectorNormalized();
                     // The Sub, Rotate, Add order rotates the look point about the eye rather than
                     // about the origin. Skipping the Sub would swing it around the world origin.
                     Vector.Sub(lookPoint, this.pinnedPosition);
-                    // The axis is the up vector orthogonalized against the current view, so the
-                    // turn stays in the screen's horizontal plane.
-                    Vector.Rotate(lookPoint, this.GetVerticalVectorNormalized(), degree);
+                    Vector.Rotate(lookPoint, verticalP, degree);
                     Vector.Add(lookPoint, this.pinnedPosition);
                     if (this.targetObj != null)
                     {
@@ -281,8 +283,9 @@ namespace GLSharp
                     {
                         lookPoint = this.center;
                     }
+                    var verticalF = this.GetVerticalVectorNormalized();
                     Vector.Sub(lookPoint, this.position);
-                    Vector.Rotate(lookPoint, this.GetVerticalVectorNormalized(), degree);
+                    Vector.Rotate(lookPoint, verticalF, degree);
                     Vector.Add(lookPoint, this.position);
                     if (this.targetObj != null)
                     {
@@ -600,9 +603,9 @@ namespace GLSharp
                     }
                     // Sub, Rotate, Add orbits the eye around the look point. The look point is
                     // only read here, never written.
+                    var verticalP = this.GetVerticalVectorNormalized();
                     Vector.Sub(this.pinnedPosition, posFromCenter);
-                    Vector.Rotate(this.pinnedPosition,
-                        this.GetVerticalVectorNormalized(), degree);
+                    Vector.Rotate(this.pinnedPosition, verticalP, degree);
                     Vector.Add(this.pinnedPosition, posFromCenter);
                     break;
                 case CameraMode.Free:
@@ -614,9 +617,9 @@ namespace GLSharp
                     {
                         posFromCenter = this.center;
                     }
+                    var verticalF = this.GetVerticalVectorNormalized();
                     Vector.Sub(this.position, posFromCenter);
-                    Vector.Rotate(this.position,
-                        this.GetVerticalVectorNormalized(), degree);
+                    Vector.Rotate(this.position, verticalF, degree);
                     Vector.Add(this.position, posFromCenter);
                     break;
                 case CameraMode.Walk:
@@ -869,24 +872,14 @@ namespace GLSharp
         /// <param name="scale">倍率</param>
         public void Zoom(float scale)
         {
-            float[] lookPoint;
-            // The distance is measured to the target's point when a target exists, because that is
-            // what the view is centered on.
-            if (this.targetObj != null)
-            {
-                lookPoint = this.targetObj.CameraTarget;
-            }
-            else
-            {
-                lookPoint = this.center;
-            }
-
-            float len = Vector.Length(lookPoint, this.position);
+            // The active mode's own distance, measured to the target's point when a target exists,
+            // because that is what the view is centered on.
+            float len = this.GetDistanceFromCenter();
             // Converts the factor into a distance along the view axis. With len 10 and scale 2,
-            // len2 is 5; scale 1 gives 0, so nothing moves. The value is passed as z, and the look
-            // point is not moved.
+            // len2 is 5; scale 1 gives 0, so nothing moves. The value is passed as -z, toward the
+            // look point, and the look point is not moved.
             float len2 = len - len / scale;
-            this.TranslateOnView(0, 0, len2);
+            this.TranslateOnView(0, 0, -len2);
         }
 
         /// <summary>
@@ -1178,8 +1171,7 @@ namespace GLSharp
                     Vector.Normalize(newZ);
                     newX = Vector.Cross(this.up, newZ);
                     Vector.Normalize(newX);
-                    // Free takes its vertical step from walkModeUp here, not from newZ × newX.
-                    newY = Vector.GetNormalized(walkModeUp);
+                    newY = Vector.Cross(newZ, newX);
                     Vector.Add(lookPoint,
                         x * newX[0] + y * newY[0] + z * newZ[0],
                         x * newX[1] + y * newY[1] + z * newZ[1],
@@ -1233,9 +1225,9 @@ namespace GLSharp
                     newX = Vector.Cross(this.eyeObj.ViewUp, newZ);
                     Vector.Normalize(newX);
                     newY = Vector.Cross(newZ, newX);
-                    // In Eye mode the offset is added to the look point and stored as EyePosition,
-                    // while ViewCenter is left as it was.
-                    this.eyeObj.EyePosition = Vector.GetAdded(lookPoint,
+                    // The offset is added to the look point and stored as ViewCenter; the eye
+                    // position is left as it was.
+                    this.eyeObj.ViewCenter = Vector.GetAdded(lookPoint,
                         x * newX[0] + y * newY[0] + z * newZ[0],
                         x * newX[1] + y * newY[1] + z * newZ[1],
                         x * newX[2] + y * newY[2] + z * newZ[2]);

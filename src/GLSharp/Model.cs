@@ -198,7 +198,7 @@ namespace GLSharp
                 if (temp == null) continue;
                 // Each child's box is moved into this model's frame by the child's Position matrix
                 // before it is merged.
-                temp.TransformVertexes(children[i].Position.GetTransformMatrix());
+                temp = temp.GenVertexesTransformed(children[i].Position.GetTransformMatrix());
                 // The starting box is this model's own AABB, so a carrier's AABB is merged in as
                 // well.
                 startPoint += temp;
@@ -553,9 +553,7 @@ namespace GLSharp
         /// <returns></returns>
         public Model FindParent(string childName)
         {
-            // This checks this model's name, not childName, so a null childName is not rejected
-            // here.
-            if (name == null) throw new ArgumentNullException("childName", "引数がnullです。");
+            if (childName == null) throw new ArgumentNullException("childName", "引数がnullです。");
 
             Model retModel = null;
             int res = -1;
@@ -580,9 +578,7 @@ namespace GLSharp
         /// <returns></returns>
         public Model FindParent(Model child)
         {
-            // This checks this model's name, not child, so a model with an empty name throws even
-            // when child is valid.
-            if (name == "" || name == null) throw new ArgumentNullException("child", "引数がnullです。");
+            if (child == null) throw new ArgumentNullException("child", "引数がnullです。");
 
             Model retModel = null;
             int res = -1;

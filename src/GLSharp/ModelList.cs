@@ -148,9 +148,7 @@ namespace GLSharp
             int i = 0;
             for (i = 0; i < index; i++) models[i] = newArray[i];
             models[index] = model;
-            // i is equal to index here, and the loop writes index again before shifting; for old
-            // {a,b} with index 0 and m added, the result is {a,a,b}, not {m,a,b}.
-            for (; i < models.Length; i++) models[i] = newArray[i-1];
+            for (i = index + 1; i < models.Length; i++) models[i] = newArray[i-1];
 
             if (autoSetParent) model.Parent = parent;
         }
