@@ -523,6 +523,7 @@ namespace GLSharp {
 
             // OpenGLのテクスチャデータを参照
             byte[] textureByteArray = new byte[width * height * compornents];
+            gl.PixelStorei(gl.PACK_ALIGNMENT, 1);
             Bind();
             // Only level 0 is read. When the source had mipmaps, the copy rebuilds them from this
             // level.
