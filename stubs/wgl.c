@@ -210,21 +210,21 @@ static XFontStruct *get_fixed_font(void)
     return fixed_font;
 }
 
-static int char_width(XFontStruct *f, unsigned c)
+static XCharStruct *char_struct(XFontStruct *f, unsigned c)
 {
     unsigned b1 = c >> 8, b2 = c & 0xff;
     unsigned cols = f->max_char_or_byte2 - f->min_char_or_byte2 + 1;
     if (!f->per_char)
-        return f->max_bounds.width;   /* all glyphs alike */
+        return &f->max_bounds;   /* all glyphs alike */
     if (f->min_byte1 == 0 && f->max_byte1 == 0) {
         if (c < f->min_char_or_byte2 || c > f->max_char_or_byte2)
-            return f->max_bounds.width;
-        return f->per_char[c - f->min_char_or_byte2].width;
+            return &f->max_bounds;
+        return &f->per_char[c - f->min_char_or_byte2];
     }
     if (b1 < f->min_byte1 || b1 > f->max_byte1 ||
         b2 < f->min_char_or_byte2 || b2 > f->max_char_or_byte2)
-        return f->max_bounds.width;
-    return f->per_char[(b1 - f->min_byte1) * cols + (b2 - f->min_char_or_byte2)].width;
+        return &f->max_bounds;
+    return &f->per_char[(b1 - f->min_byte1) * cols + (b2 - f->min_char_or_byte2)];
 }
 
 int GetCharWidth32W(void *hdc, unsigned first, unsigned last, int *widths)
@@ -234,7 +234,7 @@ int GetCharWidth32W(void *hdc, unsigned first, unsigned last, int *widths)
     if (!f || !widths || last < first)
         return 0;
     for (unsigned c = first; c <= last; c++)
-        widths[c - first] = char_width(f, c);
+        widths[c - first] = char_struct(f, c)->width;
     return 1;
 }
 
@@ -247,6 +247,18 @@ int wglUseFontBitmapsW(void *hdc, unsigned first, unsigned count, unsigned listB
         return 0;
     x_error = 0;
     glXUseXFont(f->fid, (int)first, (int)count, (int)listBase);
+    /* GLX gives a glyph with no ink, such as the space, an empty list; on Windows its list
+     * still moves the raster position by the advance width. A one-pixel blank bitmap does that
+     * (Mesa does not keep a NULL bitmap in a display list). */
+    for (unsigned i = 0; i < count; i++) {
+        XCharStruct *cs = char_struct(f, first + i);
+        static const GLubyte blank = 0;
+        if (cs->rbearing <= cs->lbearing || cs->ascent + cs->descent <= 0) {
+            glNewList(listBase + i, GL_COMPILE);
+            glBitmap(1, 1, 0, 0, (GLfloat)cs->width, 0, &blank);
+            glEndList();
+        }
+    }
     return no_x_error();
 }
 

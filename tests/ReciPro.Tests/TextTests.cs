@@ -53,9 +53,9 @@ namespace ReciPro.Tests
 			{
 				Font font = NewFont();
 				var dictionary = new BitmapFontGlyphDictionary(f.Context.HDC);
-				dictionary.AddGlyphToDictionary(font, "HiH");
+				dictionary.AddGlyphToDictionary(font, "H iH");
 
-				Assert.Equal(new[] { 'H', 'i' }, dictionary.Dictionary[new BitmapFontInfo(font)].Keys);
+				Assert.Equal(new[] { 'H', ' ', 'i' }, dictionary.Dictionary[new BitmapFontInfo(font)].Keys);
 				BitmapFontGlyph h = dictionary[NewFont(), 'H'];
 				Assert.Same(dictionary.Dictionary[new BitmapFontInfo(font)]['H'], h);
 
@@ -67,6 +67,12 @@ namespace ReciPro.Tests
 				Assert.True(h.originalMetrics.cellX > 0);
 				Assert.Equal(X0 + h.originalMetrics.cellX, raster[0]);
 				Assert.NotNull(InkColumns(Screen(), Split, Size));
+				// A glyph with no ink still advances.
+				BitmapFontGlyph space = dictionary[font, ' '];
+				space.displayList.CallList();
+				gl.GetFloatv(gl.CURRENT_RASTER_POSITION, raster);
+				Assert.True(space.originalMetrics.cellX > 0);
+				Assert.Equal(X0 + h.originalMetrics.cellX + space.originalMetrics.cellX, raster[0]);
 			}
 		}
 
