@@ -560,8 +560,7 @@ public class Material : ICloneable
 	public Material Clone( bool cloneTexture, string name )
 	{
 		Material cloned = ( Material )this.MemberwiseClone();
-		// The name argument is not used; the suffix is always "_Clone".
-		cloned.name = this.name + "_Clone";
+		cloned.name = this.name + name;
 		cloned.diffuse = ( float[] )this.diffuse.Clone();
 		cloned.ambient = ( float[] )this.ambient.Clone();
 		cloned.specular = ( float[] )this.specular.Clone();

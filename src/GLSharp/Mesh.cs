@@ -146,11 +146,12 @@ namespace GLSharp{
 
 			//各点を共有する平面のリスト。
 			int[][] vertexBelongToFaces = new int[vertexes.Count][];
-			// count first holds how many primitives use each vertex. It is reset to zero below and
-			// then reused as the fill cursor for each vertex's face list.
+			// count first holds how many faces (three or more vertexes) use each vertex. It is reset
+			// to zero below and then reused as the fill cursor for each vertex's face list.
 			int[] count = new int[vertexes.Count];
 			int vi;
 			for(int i = from; i <= to; i ++){
+				if(primitives[i].vertexIndex.Length < 3) continue;
 				for(int j = 0; j < primitives[i].vertexIndex.Length; j ++){
 					vi = primitives[i].vertexIndex[j];
 					count[vi] ++;
@@ -562,7 +563,7 @@ namespace GLSharp{
 			bool hasTexture = false;
 			bool hasVertexColor = false;
 			OpenGL.gl.ShadeModel(OpenGL.gl.GL_SMOOTH);
-			if(materials != null){
+			if(material != null){
 				hasVertexColor = material.vertexColor;
 				hasTexture = (material.texture != null);
 				material.ApplyMaterials();
@@ -1271,7 +1272,6 @@ namespace GLSharp{
 							vi = primitives[i].vertexIndex[j];
 							OpenGL.gl.Vertex3fv(vertexes[vi]);
 							vi = primitives[i].vertexIndex[0];
-							OpenGL.gl.Normal3fv(primitives[i].vertexNormal[0]);
 							OpenGL.gl.Vertex3fv(vertexes[vi]);
 							
 							if(i >= count - 1) break;
@@ -1428,15 +1428,15 @@ namespace GLSharp{
 			this.aabb = new AABB(min, max);
 		}
 		/// <summary>
-		/// Vertexes and primitives are deep copied. Each copied primitive is pointed at the
-		/// material at the same index in the clone's list. Here that list is the same list object
-		/// as the source's, shared through MemberwiseClone. Throws when a primitive's material is
-		/// not in materials.
+		/// Vertexes, primitives and materials are deep copied. Each copied primitive is pointed at
+		/// the material at the same index in the clone's list. Throws when a primitive's material
+		/// is not in materials.
 		/// </summary>
 		public object Clone(){
 			Mesh r = (Mesh)this.MemberwiseClone();
 			r.vertexes = ArrayCloner.CloneCloneable(vertexes);
 			r.primitives = ArrayCloner.CloneCloneable(primitives);
+			r.materials = ArrayCloner.CloneCloneable(materials);
 			int index;
 			for(int i = 0; i < r.primitives.Count; i ++) {
 				index = this.materials.IndexOf(this.primitives[i].material);
