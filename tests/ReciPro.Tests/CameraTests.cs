@@ -17,13 +17,6 @@ namespace ReciPro.Tests
 			public float[] ViewUp { get; set; }
 		}
 
-		private static void AssertNear(float[] expected, float[] actual, int precision = 4)
-		{
-			Assert.Equal(expected.Length, actual.Length);
-			for (int i = 0; i < expected.Length; i++)
-				Assert.Equal(expected[i], actual[i], precision);
-		}
-
 		private static float[] Read(int mode, Action apply)
 		{
 			gl.MatrixMode(mode);
@@ -48,10 +41,10 @@ namespace ReciPro.Tests
 		private static void AssertView(Camera cam, float[] center, float[] right, float[] up, float distance)
 		{
 			float[] view = Read(gl.MODELVIEW, cam.ApplyView);
-			AssertNear(new[] { 0, 0, -distance }, Apply(view, center));
-			AssertNear(new[] { 1, 0, -distance }, Apply(view, Vector.GetAdded(center, right)));
-			AssertNear(new[] { 0, 1, -distance }, Apply(view, Vector.GetAdded(center, up)));
-			AssertNear(view, cam.GetViewMatrix());
+			MathTests.AssertNear(new[] { 0, 0, -distance }, Apply(view, center));
+			MathTests.AssertNear(new[] { 1, 0, -distance }, Apply(view, Vector.GetAdded(center, right)));
+			MathTests.AssertNear(new[] { 0, 1, -distance }, Apply(view, Vector.GetAdded(center, up)));
+			MathTests.AssertNear(view, cam.GetViewMatrix());
 		}
 
 		[Fact]
@@ -62,8 +55,8 @@ namespace ReciPro.Tests
 				var cam = new Camera(0, 0, 5, 0, 0, 0, 0, 1, 0);
 				float[] expected = Matrix.Identity;
 				expected[14] = -5;
-				AssertNear(expected, Read(gl.MODELVIEW, cam.ApplyView));
-				AssertNear(expected, cam.GetViewMatrix());
+				MathTests.AssertNear(expected, Read(gl.MODELVIEW, cam.ApplyView));
+				MathTests.AssertNear(expected, cam.GetViewMatrix());
 			}
 		}
 
@@ -74,7 +67,7 @@ namespace ReciPro.Tests
 			{
 				var cam = new Camera { ProjectionMode = ProjectionMode.Ortho, orthoHeight = 10, aspect = 1, zNear = 1, zFar = 11 };
 				// x and y by 2 / 10, z by -2 / (11 - 1), moved by -(11 + 1) / (11 - 1).
-				AssertNear(new[] { 0.2f, 0, 0, 0, 0, 0.2f, 0, 0, 0, 0, -0.2f, 0, 0, 0, -1.2f, 1 },
+				MathTests.AssertNear(new[] { 0.2f, 0, 0, 0, 0, 0.2f, 0, 0, 0, 0, -0.2f, 0, 0, 0, -1.2f, 1 },
 					Read(PROJECTION, cam.ApplyProjection));
 
 				// Twice as wide as high: x spans 20, so x is scaled by 0.1.
@@ -92,7 +85,7 @@ namespace ReciPro.Tests
 				cam.SetAspect(new Size(128, 64));
 				// 1 / tan(45) = 1, over aspect 2 for x; z by (3 + 1) / (1 - 3), w from -z,
 				// z moved by 2 * 3 * 1 / (1 - 3).
-				AssertNear(new[] { 0.5f, 0, 0, 0, 0, 1, 0, 0, 0, 0, -2, -1, 0, 0, -3, 0 },
+				MathTests.AssertNear(new[] { 0.5f, 0, 0, 0, 0, 1, 0, 0, 0, 0, -2, -1, 0, 0, -3, 0 },
 					Read(PROJECTION, cam.ApplyProjection));
 			}
 		}
@@ -137,20 +130,20 @@ namespace ReciPro.Tests
 			// Each starts 5 in front of the center (1,2,3) along +z, level, up +y.
 			var cam = new Camera(1, 2, 8, 1, 2, 3, 0, 1, 0);
 			cam.RotateH(90);  // about up, counter-clockwise seen from above: +z to +x
-			AssertNear(new float[] { 6, 2, 3 }, cam.position);
-			AssertNear(new float[] { 1, 2, 3 }, cam.center);
+			MathTests.AssertNear(new float[] { 6, 2, 3 }, cam.position);
+			MathTests.AssertNear(new float[] { 1, 2, 3 }, cam.center);
 
 			cam = new Camera(1, 2, 8, 1, 2, 3, 0, 1, 0);
 			cam.RotateV(90);  // positive goes down, up turns with the eye
-			AssertNear(new float[] { 1, -3, 3 }, cam.position);
-			AssertNear(new float[] { 0, 0, 1 }, cam.up);
-			AssertNear(new float[] { 1, 2, 3 }, cam.center);
+			MathTests.AssertNear(new float[] { 1, -3, 3 }, cam.position);
+			MathTests.AssertNear(new float[] { 0, 0, 1 }, cam.up);
+			MathTests.AssertNear(new float[] { 1, 2, 3 }, cam.center);
 
 			cam = new Camera(1, 2, 8, 1, 2, 3, 0, 1, 0);
 			cam.Rotate(-90, new float[] { 2, 0, 0 });  // about +x by -90: +z to +y
-			AssertNear(new float[] { 1, 7, 3 }, cam.position);
-			AssertNear(new float[] { 0, 0, -1 }, cam.up);
-			AssertNear(new float[] { 1, 2, 3 }, cam.center);
+			MathTests.AssertNear(new float[] { 1, 7, 3 }, cam.position);
+			MathTests.AssertNear(new float[] { 0, 0, -1 }, cam.up);
+			MathTests.AssertNear(new float[] { 1, 2, 3 }, cam.center);
 		}
 
 		[Fact]
@@ -159,20 +152,20 @@ namespace ReciPro.Tests
 			// Each looks from (1,2,8) down -z at (1,2,3), up +y.
 			var cam = new Camera(1, 2, 8, 1, 2, 3, 0, 1, 0);
 			cam.LookAroundH(90);  // counter-clockwise seen from above: turns left, to -x
-			AssertNear(new float[] { -4, 2, 8 }, cam.center);
-			AssertNear(new float[] { 1, 2, 8 }, cam.position);
+			MathTests.AssertNear(new float[] { -4, 2, 8 }, cam.center);
+			MathTests.AssertNear(new float[] { 1, 2, 8 }, cam.position);
 
 			cam = new Camera(1, 2, 8, 1, 2, 3, 0, 1, 0);
 			cam.LookAroundV(90);  // positive looks up, up turns with the view
-			AssertNear(new float[] { 1, 7, 8 }, cam.center);
-			AssertNear(new float[] { 0, 0, 1 }, cam.up);
-			AssertNear(new float[] { 1, 2, 8 }, cam.position);
+			MathTests.AssertNear(new float[] { 1, 7, 8 }, cam.center);
+			MathTests.AssertNear(new float[] { 0, 0, 1 }, cam.up);
+			MathTests.AssertNear(new float[] { 1, 2, 8 }, cam.position);
 
 			cam = new Camera(1, 2, 8, 1, 2, 3, 0, 1, 0);
 			cam.LookAround(-90, new float[] { 1, 0, 0 });  // about +x by -90: -z to -y
-			AssertNear(new float[] { 1, -3, 8 }, cam.center);
-			AssertNear(new float[] { 0, 0, -1 }, cam.up);
-			AssertNear(new float[] { 1, 2, 8 }, cam.position);
+			MathTests.AssertNear(new float[] { 1, -3, 8 }, cam.center);
+			MathTests.AssertNear(new float[] { 0, 0, -1 }, cam.up);
+			MathTests.AssertNear(new float[] { 1, 2, 8 }, cam.position);
 		}
 
 		[Fact]
@@ -180,16 +173,16 @@ namespace ReciPro.Tests
 		{
 			var cam = new Camera(1, 2, 13, 1, 2, 3, 0, 1, 0);
 			cam.Zoom(2);  // 10 away becomes 5 away
-			AssertNear(new float[] { 1, 2, 8 }, cam.position);
-			AssertNear(new float[] { 1, 2, 3 }, cam.center);
+			MathTests.AssertNear(new float[] { 1, 2, 8 }, cam.position);
+			MathTests.AssertNear(new float[] { 1, 2, 3 }, cam.center);
 
 			// Pinned measures its own distance: 4 becomes 2, Free's eye stays.
 			cam.CameraMode = CameraMode.Pinned;
 			cam.pinnedPosition = new float[] { 0, 0, 4 };
 			cam.pinnedCenter = new float[3];
 			cam.Zoom(2);
-			AssertNear(new float[] { 0, 0, 2 }, cam.pinnedPosition);
-			AssertNear(new float[] { 1, 2, 8 }, cam.position);
+			MathTests.AssertNear(new float[] { 0, 0, 2 }, cam.pinnedPosition);
+			MathTests.AssertNear(new float[] { 1, 2, 8 }, cam.position);
 		}
 
 		[Fact]
@@ -202,18 +195,18 @@ namespace ReciPro.Tests
 
 			var cam = new Camera(0, 5, 5, 0, 0, 0, 0, 1, 0);
 			cam.TranslateOnView(1, 2, 3);
-			AssertNear(Vector.GetAdded(new float[] { 0, 5, 5 }, moved), cam.position);
-			AssertNear(new float[3], cam.center);
+			MathTests.AssertNear(Vector.GetAdded(new float[] { 0, 5, 5 }, moved), cam.position);
+			MathTests.AssertNear(new float[3], cam.center);
 
 			cam = new Camera(0, 5, 5, 0, 0, 0, 0, 1, 0);
 			cam.TranslateOnViewWithCenter(1, 2, 3);
-			AssertNear(Vector.GetAdded(new float[] { 0, 5, 5 }, moved), cam.position);
-			AssertNear(moved, cam.center);
+			MathTests.AssertNear(Vector.GetAdded(new float[] { 0, 5, 5 }, moved), cam.position);
+			MathTests.AssertNear(moved, cam.center);
 
 			cam = new Camera(0, 5, 5, 0, 0, 0, 0, 1, 0);
 			cam.TranslateCenterOnView(1, 2, 3);
-			AssertNear(new float[] { 0, 5, 5 }, cam.position);
-			AssertNear(moved, cam.center);
+			MathTests.AssertNear(new float[] { 0, 5, 5 }, cam.position);
+			MathTests.AssertNear(moved, cam.center);
 		}
 
 		[Fact]
@@ -223,11 +216,11 @@ namespace ReciPro.Tests
 			cam.pinnedPosition = new float[] { 1, 2, 8 };
 			cam.pinnedCenter = new float[] { 1, 2, 3 };
 			cam.RotateH(90);
-			AssertNear(new float[] { 6, 2, 3 }, cam.pinnedPosition);
+			MathTests.AssertNear(new float[] { 6, 2, 3 }, cam.pinnedPosition);
 			cam.LookAroundH(90);  // from (6,2,3) facing -x, left is +z
-			AssertNear(new float[] { 6, 2, 8 }, cam.pinnedCenter);
-			AssertNear(new float[] { 0, 0, 5 }, cam.position);
-			AssertNear(new float[3], cam.center);
+			MathTests.AssertNear(new float[] { 6, 2, 8 }, cam.pinnedCenter);
+			MathTests.AssertNear(new float[] { 0, 0, 5 }, cam.position);
+			MathTests.AssertNear(new float[3], cam.center);
 		}
 
 		[Fact]
@@ -235,17 +228,17 @@ namespace ReciPro.Tests
 		{
 			var cam = new Camera(0, 0, 5, 0, 0, 0, 0, 1, 0) { CameraMode = CameraMode.Walk };
 			cam.LookAroundV(120);  // level, so only 90 of it: straight up
-			AssertNear(new float[] { 0, 5, 5 }, cam.center);
+			MathTests.AssertNear(new float[] { 0, 5, 5 }, cam.center);
 
 			cam = new Camera(0, 0, 5, 0, 0, 0, 0, 1, 0) { CameraMode = CameraMode.Walk };
 			cam.RotateV(120);  // down to 0.01 degrees short of below the center
 			double a = (90 - 0.01) * Math.PI / 180;
-			AssertNear(new float[] { 0, (float)(-5 * Math.Sin(a)), (float)(5 * Math.Cos(a)) }, cam.position);
+			MathTests.AssertNear(new float[] { 0, (float)(-5 * Math.Sin(a)), (float)(5 * Math.Cos(a)) }, cam.position);
 
 			// Looking down at 45 degrees, y rises along walkModeUp, not along the tilted screen up.
 			cam = new Camera(0, 5, 5, 0, 0, 0, 0, 1, 0) { CameraMode = CameraMode.Walk };
 			cam.TranslateOnView(0, 1, 0);
-			AssertNear(new float[] { 0, 6, 5 }, cam.position);
+			MathTests.AssertNear(new float[] { 0, 6, 5 }, cam.position);
 		}
 
 		[Fact]
@@ -257,20 +250,20 @@ namespace ReciPro.Tests
 
 			cam.EyeObject = eye;
 			cam.TranslateOnView(1, 2, 3);  // facing -z: right +x, up +y, back +z
-			AssertNear(new float[] { 2, 4, 11 }, eye.EyePosition);
-			AssertNear(new float[] { 1, 2, 3 }, eye.ViewCenter);
+			MathTests.AssertNear(new float[] { 2, 4, 11 }, eye.EyePosition);
+			MathTests.AssertNear(new float[] { 1, 2, 3 }, eye.ViewCenter);
 
 			eye.EyePosition = new float[] { 1, 2, 8 };
 			cam.TranslateCenterOnView(1, 2, 3);
-			AssertNear(new float[] { 1, 2, 8 }, eye.EyePosition);
-			AssertNear(new float[] { 2, 4, 6 }, eye.ViewCenter);
+			MathTests.AssertNear(new float[] { 1, 2, 8 }, eye.EyePosition);
+			MathTests.AssertNear(new float[] { 2, 4, 6 }, eye.ViewCenter);
 
 			eye.ViewCenter = new float[] { 1, 2, 3 };
 			cam.LookAroundH(90);
-			AssertNear(new float[] { -4, 2, 8 }, eye.ViewCenter);
+			MathTests.AssertNear(new float[] { -4, 2, 8 }, eye.ViewCenter);
 
-			AssertNear(new float[] { 0, 0, 5 }, cam.position);
-			AssertNear(new float[3], cam.center);
+			MathTests.AssertNear(new float[] { 0, 0, 5 }, cam.position);
+			MathTests.AssertNear(new float[3], cam.center);
 		}
 	}
 }

@@ -10,12 +10,6 @@ namespace ReciPro.Tests
 	{
 		private static readonly byte[] Black = { 0, 0, 0, 255 }, Red = { 255, 0, 0, 255 }, Green = { 0, 255, 0, 255 }, Blue = { 0, 0, 255, 255 };
 
-		private static void Clear()
-		{
-			gl.ClearColor(0, 0, 0, 1);
-			gl.Clear(gl.GL_COLOR_BUFFER_BIT);
-		}
-
 		private static void Fill(float r, float g, float b)
 		{
 			gl.Color3f(r, g, b);
@@ -27,7 +21,7 @@ namespace ReciPro.Tests
 		{
 			using (new GLForm())
 			{
-				Clear();
+				GLForm.Clear();
 				var list = new DisplayList("red");
 				list.NewList(ListMode.COMPILE);
 				Fill(1, 0, 0);
@@ -57,13 +51,13 @@ namespace ReciPro.Tests
 				list.ReGenList(green);
 				Assert.False(gl.IsList(old));
 				Assert.Equal(green, list.DisplayListNumber);
-				Clear();
+				GLForm.Clear();
 				list.CallList();
 				Assert.Equal(Green, GLForm.Pixel(5, 5));
 
 				list.ReGenList(new SceneModel("blue", c => Fill(0, 0, 1), null, true), f.Context);
 				Assert.Equal(f.Context.HRC, wgl.GetCurrentContext());
-				Clear();
+				GLForm.Clear();
 				list.CallList();
 				Assert.Equal(Blue, GLForm.Pixel(5, 5));
 			}

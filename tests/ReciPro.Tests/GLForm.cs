@@ -31,6 +31,21 @@ namespace ReciPro.Tests
 			return rgba;
 		}
 
+		/// <summary>The texture bound to TEXTURE_2D.</summary>
+		public static int BoundTexture()
+		{
+			int[] bound = new int[1];
+			gl.GetIntegerv(0x8069, bound); // TEXTURE_BINDING_2D
+			return bound[0];
+		}
+
+		/// <summary>Clears the colour buffer to black.</summary>
+		public static void Clear()
+		{
+			gl.ClearColor(0, 0, 0, 1);
+			gl.Clear(gl.GL_COLOR_BUFFER_BIT);
+		}
+
 		public void Dispose()
 		{
 			wgl.MakeCurrent(IntPtr.Zero, IntPtr.Zero);

@@ -7,7 +7,6 @@ namespace ReciPro.Tests
 {
 	public class MaterialTests
 	{
-		private const int TEXTURE_BINDING_2D = 0x8069;
 
 		private static void AssertMaterial(int pname, params float[] expected)
 		{
@@ -18,13 +17,6 @@ namespace ReciPro.Tests
 				for (int i = 0; i < expected.Length; i++)
 					Assert.Equal(expected[i], read[i], 5);
 			}
-		}
-
-		private static int BoundTexture()
-		{
-			int[] bound = new int[1];
-			gl.GetIntegerv(TEXTURE_BINDING_2D, bound);
-			return bound[0];
 		}
 
 		private static Texture2D SmallTexture()
@@ -127,14 +119,14 @@ namespace ReciPro.Tests
 			using (new GLForm())
 			{
 				Texture2D texture = SmallTexture();
-				int name = BoundTexture();
+				int name = GLForm.BoundTexture();
 				Assert.NotEqual(0, name);
 				var m = new Material("m", 1, 1, 1, 1, texture);
 
 				gl.BindTexture(gl.TEXTURE_2D, 0);
 				m.ApplyMaterials(true);
 				Assert.True(gl.IsEnabled(gl.TEXTURE_2D));
-				Assert.Equal(name, BoundTexture());
+				Assert.Equal(name, GLForm.BoundTexture());
 
 				m.ApplyMaterials(false);
 				Assert.False(gl.IsEnabled(gl.TEXTURE_2D));
@@ -163,9 +155,9 @@ namespace ReciPro.Tests
 				Material own = m.Clone(true, "_copy");
 				Assert.NotSame(m.texture, own.texture);
 				own.ApplyMaterials(true);
-				int ownName = BoundTexture();
+				int ownName = GLForm.BoundTexture();
 				m.ApplyMaterials(true);
-				Assert.NotEqual(ownName, BoundTexture());
+				Assert.NotEqual(ownName, GLForm.BoundTexture());
 
 				var plain = (Material)m.Clone();
 				Assert.Equal("m_Clone", plain.name);

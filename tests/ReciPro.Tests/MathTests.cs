@@ -6,11 +6,11 @@ namespace ReciPro.Tests
 {
 	public class MathTests
 	{
-		private static void AssertNear(float[] expected, float[] actual)
+		internal static void AssertNear(float[] expected, float[] actual, int precision = 4)
 		{
 			Assert.Equal(expected.Length, actual.Length);
 			for (int i = 0; i < expected.Length; i++)
-				Assert.Equal(expected[i], actual[i], 4);
+				Assert.Equal(expected[i], actual[i], precision);
 		}
 
 		[Fact]

@@ -16,12 +16,6 @@ namespace ReciPro.Tests
 		private static readonly byte[] Green = { 0, 255, 0, 255 };
 		private static readonly byte[] Blue = { 0, 0, 255, 255 };
 
-		private static void Clear()
-		{
-			gl.ClearColor(0, 0, 0, 1);
-			gl.Clear(gl.GL_COLOR_BUFFER_BIT);
-		}
-
 		/// <summary>A mesh holding one quad from pixel x0,y0 to x1,y1 at depth z, facing +z.</summary>
 		private static Mesh Quad(int x0, int y0, int x1, int y1, float z, Material material)
 		{
@@ -63,7 +57,7 @@ namespace ReciPro.Tests
 
 				foreach (ShadingModel shading in new[] { ShadingModel.FLAT, ShadingModel.SMOOTH })
 				{
-					Clear();
+					GLForm.Clear();
 					mesh.shadingModel = shading;
 					mesh.Draw(f.Context);
 					Assert.Equal(Red, GLForm.Pixel(12, 12));
@@ -92,12 +86,12 @@ namespace ReciPro.Tests
 				foreach (ShadingModel shading in new[] { ShadingModel.FLAT, ShadingModel.SMOOTH })
 				{
 					mesh.shadingModel = shading;
-					Clear();
+					GLForm.Clear();
 					mesh.Draw(f.Context);
 					Assert.Equal(new byte[] { 255, 255, 255, 255 }, GLForm.Pixel(32, 32));
 
 					mesh.FlipFaces();
-					Clear();
+					GLForm.Clear();
 					mesh.Draw(f.Context);
 					byte[] dark = GLForm.Pixel(32, 32);
 					Assert.InRange(dark[0], 50, 52);
@@ -298,7 +292,7 @@ namespace ReciPro.Tests
 				foreach (ShadingModel shading in new[] { ShadingModel.FLAT, ShadingModel.SMOOTH })
 				{
 					mesh.shadingModel = shading;
-					Clear();
+					GLForm.Clear();
 					mesh.Draw(f.Context);
 					Assert.Equal(Green, GLForm.Pixel(16, 32));  // wireframe: default green
 					Assert.Equal(Green, GLForm.Pixel(32, 47));
@@ -329,7 +323,7 @@ namespace ReciPro.Tests
 				mesh.vertexNormalLength = 0.5f;
 				mesh.faceNormalLength = 0.25f;
 
-				Clear();
+				GLForm.Clear();
 				mesh.Draw(f.Context);
 				Assert.Equal(new byte[] { 255, 165, 0, 255 }, GLForm.Pixel(16, 28));  // Orange
 				Assert.Equal(new byte[] { 255, 165, 0, 255 }, GLForm.Pixel(48, 28));
@@ -353,7 +347,7 @@ namespace ReciPro.Tests
 				foreach (ShadingModel shading in new[] { ShadingModel.FLAT, ShadingModel.SMOOTH })
 				{
 					mesh.shadingModel = shading;
-					Clear();
+					GLForm.Clear();
 					gl.Color3f(1, 1, 0);
 					mesh.Draw(f.Context);
 					Assert.Equal(new byte[] { 255, 255, 0, 255 }, GLForm.Pixel(16, 32));
@@ -369,14 +363,14 @@ namespace ReciPro.Tests
 				Mesh mesh = Quad(16, 16, 47, 47, 0, Material.GetRedDefaultMaterial());
 				mesh.GenNormals();
 
-				Clear();
+				GLForm.Clear();
 				mesh.DrawSmoothWireframeWithLines();
 				// Edges 0-1, 1-2, 2-3 and the closing 3-0.
 				foreach (var p in new[] { new[] { 32, 16 }, new[] { 47, 32 }, new[] { 32, 47 }, new[] { 16, 32 } })
 					Assert.Equal(Green, GLForm.Pixel(p[0], p[1]));
 
 				// The flat version needs only face normals.
-				Clear();
+				GLForm.Clear();
 				mesh.Primitives[0].vertexNormal = null;
 				mesh.DrawFlatWireframeWithLines();
 				foreach (var p in new[] { new[] { 32, 16 }, new[] { 47, 32 }, new[] { 32, 47 }, new[] { 16, 32 } })

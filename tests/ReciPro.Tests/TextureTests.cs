@@ -24,7 +24,7 @@ namespace ReciPro.Tests
 			return Marshal.GetDelegateForFunctionPointer(wgl.GetProcAddress(name), typeof(T)) as T;
 		}
 
-		private const int TEXTURE_WIDTH = 0x1000, TEXTURE_HEIGHT = 0x1001, TEXTURE_BINDING_2D = 0x8069;
+		private const int TEXTURE_WIDTH = 0x1000, TEXTURE_HEIGHT = 0x1001;
 
 		/// <summary>Width and height of a level of the bound 2D texture, as the driver has it.</summary>
 		private static int[] LevelSize(int level)
@@ -48,13 +48,6 @@ namespace ReciPro.Tests
 			byte[] r = new byte[count];
 			Array.Copy(a, offset, r, 0, count);
 			return r;
-		}
-
-		private static int Bound()
-		{
-			int[] v = new int[1];
-			gl.GetIntegerv(TEXTURE_BINDING_2D, v);
-			return v[0];
 		}
 
 		/// <summary>Level 0 of the bound texture as RGBA bytes, bottom row first.</summary>
@@ -268,18 +261,18 @@ namespace ReciPro.Tests
 				gl.MatrixMode(gl.TEXTURE);
 				float[] m = gl.CurrentMatrixFloat;
 				Assert.Equal(new float[] { 0.25f, 0.5f, 0 }, new[] { m[12], m[13], m[14] });
-				int generatedName = Bound();
+				int generatedName = GLForm.BoundTexture();
 
 				// Another texture's bind turns generation off and resets the matrix...
 				plain.Bind();
 				Assert.False(gl.IsEnabled(gl.TEXTURE_GEN_S));
 				gl.MatrixMode(gl.TEXTURE);
 				Assert.Equal(Matrix.Identity, gl.CurrentMatrixFloat);
-				Assert.NotEqual(generatedName, Bound());
+				Assert.NotEqual(generatedName, GLForm.BoundTexture());
 
 				// ...and a bind-only bind leaves both alone.
 				generated.Bind(true);
-				Assert.Equal(generatedName, Bound());
+				Assert.Equal(generatedName, GLForm.BoundTexture());
 				Assert.False(gl.IsEnabled(gl.TEXTURE_GEN_S));
 				Assert.Equal(Matrix.Identity, gl.CurrentMatrixFloat);
 			}
