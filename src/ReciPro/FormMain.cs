@@ -16,6 +16,13 @@ namespace ReciPro
 		private const int GL_PROJECTION = 0x1701, GL_SELECT = 0x1C02, GL_RENDER = 0x1C00;
 
 		private readonly RenderingContext context;
+
+		/// <summary>
+		/// The GL view: a child control filling the form, whose own window is the client area (under
+		/// Mono's X11 driver the form's window also spans its border and title bar).
+		/// </summary>
+		private readonly Control view = new GLView();
+
 		private readonly Light light;
 		private Point mouseLast;
 		private bool dragged;
@@ -29,9 +36,13 @@ namespace ReciPro
 		{
 			this.Text = "ReciPro";
 			this.ClientSize = new Size(640, 480);
-			// GL paints every pixel of the view; WinForms paints no background over the frame.
-			SetStyle(ControlStyles.Opaque | ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint, true);
-			context = new RenderingContext(this);
+			Controls.Add(view);
+			view.Paint += (s, e) => OnPaint(e);
+			view.MouseDown += (s, e) => OnMouseDown(e);
+			view.MouseMove += (s, e) => OnMouseMove(e);
+			view.MouseUp += (s, e) => OnMouseUp(e);
+			view.MouseWheel += (s, e) => OnMouseWheel(e);
+			context = new RenderingContext(view);
 			light = new Light(LightName.LIGHT0, LightType.DirectionalLight, 0, 0, 0, -1, -1, -2);
 			Camera.SetAspect(this.ClientSize);
 			BuildScene();
@@ -153,7 +164,7 @@ namespace ReciPro
 			base.OnResize(e);
 			if (ClientSize.Height > 0)
 				Camera.SetAspect(ClientSize);
-			Invalidate();
+			view.Invalidate();
 		}
 
 		protected override void OnMouseDown(MouseEventArgs e)
@@ -178,7 +189,7 @@ namespace ReciPro
 				Camera.TranslateOnView(-dx * 0.02f, dy * 0.02f, 0);
 			mouseLast = e.Location;
 			dragged = true;
-			Invalidate();
+			view.Invalidate();
 		}
 
 		protected override void OnMouseUp(MouseEventArgs e)
@@ -195,7 +206,17 @@ namespace ReciPro
 		{
 			base.OnMouseWheel(e);
 			Camera.Zoom(e.Delta > 0 ? 1.2f : 1 / 1.2f);
-			Invalidate();
+			view.Invalidate();
+		}
+
+		private sealed class GLView : Control
+		{
+			public GLView()
+			{
+				Dock = DockStyle.Fill;
+				// GL paints every pixel of the view; WinForms paints no background over the frame.
+				SetStyle(ControlStyles.Opaque | ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint, true);
+			}
 		}
 	}
 }

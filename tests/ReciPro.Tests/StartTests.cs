@@ -45,17 +45,26 @@ namespace ReciPro.Tests
 				form.Refresh();
 				Model box = form.Root.FindChild("Box");
 				Point at = ClientPointOf(box, form.ClientSize);
-				// What the window shows on the screen.
+				// What the window shows on the screen: the box's top and bottom rows in its origin's
+				// column.
+				int top = at.Y, bottom = at.Y;
 				using (var shot = new Bitmap(form.ClientSize.Width, form.ClientSize.Height))
 				{
 					using (var g = Graphics.FromImage(shot))
 						g.CopyFromScreen(form.PointToScreen(Point.Empty), Point.Empty, shot.Size);
-					Assert.NotEqual(shot.GetPixel(2, 2), shot.GetPixel(at.X, at.Y));
+					Color background = shot.GetPixel(2, 2);
+					Assert.NotEqual(background, shot.GetPixel(at.X, at.Y));
+					while (shot.GetPixel(at.X, top - 1) != background)
+						top--;
+					while (shot.GetPixel(at.X, bottom + 1) != background)
+						bottom++;
 				}
 
-				form.Mouse(MouseButtons.Left, at, at);
+				// A click where the window shows the box near its lower edge picks it; just above
+				// the box, nothing.
+				form.Mouse(MouseButtons.Left, new Point(at.X, bottom - 2), new Point(at.X, bottom - 2));
 				Assert.Equal("ReciPro - Box", form.Text);
-				form.Mouse(MouseButtons.Left, new Point(2, 2), new Point(2, 2));
+				form.Mouse(MouseButtons.Left, new Point(at.X, top - 4), new Point(at.X, top - 4));
 				Assert.Equal("ReciPro", form.Text);
 
 				float[] before = form.Camera.GetPosition();
