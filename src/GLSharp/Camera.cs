@@ -1109,10 +1109,8 @@ namespace GLSharp
                         x * newX[1] + y * newY[1] + z * newZ[1],
                         x * newX[2] + y * newY[2] + z * newZ[2] };
                     this.eyeObj.EyePosition = Vector.GetAdded(eyePos, result);
-                    // ViewCenter is assigned a new sum, while lookPoint itself is not modified.
-                    // The value written to CameraTarget below is therefore the look point from
-                    // before the move.
-                    this.eyeObj.ViewCenter = Vector.GetAdded(lookPoint, result);
+                    // The moved look point goes to ViewCenter and, below, to the target.
+                    this.eyeObj.ViewCenter = lookPoint = Vector.GetAdded(lookPoint, result);
                     if (this.targetObj != null)
                     {
                         this.targetObj.CameraTarget = lookPoint;
@@ -1225,9 +1223,9 @@ namespace GLSharp
                     newX = Vector.Cross(this.eyeObj.ViewUp, newZ);
                     Vector.Normalize(newX);
                     newY = Vector.Cross(newZ, newX);
-                    // The offset is added to the look point and stored as ViewCenter; the eye
-                    // position is left as it was.
-                    this.eyeObj.ViewCenter = Vector.GetAdded(lookPoint,
+                    // The offset is added to the look point and stored as ViewCenter and in the
+                    // target; the eye position is left as it was.
+                    this.eyeObj.ViewCenter = lookPoint = Vector.GetAdded(lookPoint,
                         x * newX[0] + y * newY[0] + z * newZ[0],
                         x * newX[1] + y * newY[1] + z * newZ[1],
                         x * newX[2] + y * newY[2] + z * newZ[2]);
@@ -2204,11 +2202,11 @@ namespace GLSharp
                         {
                             lookPoint = this.center;
                         }
-                        // Stereo Walk passes the direction rather than the point, with up =
-                        // horizontal × direction, mirroring ApplyView.
+                        // Stereo Walk passes the direction to Matrix.Look, with up =
+                        // horizontal × direction, as ApplyView does.
                         var tmpLook = Vector.GetSubed(lookPoint, position);
                         newUp = Vector.Cross(hdir, tmpLook);
-                        retVal = (Matrix.LookAt(
+                        retVal = (Matrix.Look(
                             Vector.GetAdded(this.position, halfdHdir), tmpLook, newUp));
                         break;
                     case CameraMode.Pinned:
@@ -2420,8 +2418,9 @@ namespace GLSharp
         public void SetOrthoHeightFromFovy()
         {
             var distance = this.GetDistanceFromCenter();
-            // Uses the full fovy angle: distance 10 with fovy 60 gives 10 × tan(60°) ≈ 17.32.
-            this.orthoHeight = distance * (float)System.Math.Tan(this.fovy * Math.PI / 180.0d);
+            // The perspective view's height at the distance: distance 10 with fovy 60 gives
+            // 2 × 10 × tan(30°) ≈ 11.55.
+            this.orthoHeight = 2 * distance * (float)System.Math.Tan(this.fovy * Math.PI / 360.0d);
         }
 
         /// <summary>
@@ -2431,21 +2430,21 @@ namespace GLSharp
         public void SetOrthoHeightFromFovy(Camera cam)
         {
             var distance = cam.GetDistanceFromCenter();
-            this.orthoHeight = distance * (float)System.Math.Tan(cam.fovy * Math.PI / 180.0d);
+            this.orthoHeight = 2 * distance * (float)System.Math.Tan(cam.fovy * Math.PI / 360.0d);
         }
 
         public void SetFovyFromOrthoHeight()
         {
             var distance = this.GetDistanceFromCenter();
-            // Inverse of SetOrthoHeightFromFovy: atan2(17.32, 10) gives back 60 degrees. Atan2
-            // avoids division when the distance is zero.
-            this.fovy = (float)(System.Math.Atan2(this.orthoHeight, distance) * 180.0d / Math.PI);
+            // Inverse of SetOrthoHeightFromFovy: 2 × atan2(11.55, 2 × 10) gives back 60 degrees.
+            // Atan2 avoids division when the distance is zero.
+            this.fovy = (float)(System.Math.Atan2(this.orthoHeight, 2 * distance) * 360.0d / Math.PI);
         }
 
         public void SetFovyFromOrthoHeight(Camera cam)
         {
             var distance = cam.GetDistanceFromCenter();
-            this.fovy = (float)(System.Math.Atan2(cam.orthoHeight, distance) * 180.0d / Math.PI);
+            this.fovy = (float)(System.Math.Atan2(cam.orthoHeight, 2 * distance) * 360.0d / Math.PI);
         }
     }
 }

@@ -17,6 +17,11 @@ namespace ReciPro.Tests
 			public float[] ViewUp { get; set; }
 		}
 
+		private sealed class Target : ICameraTarget
+		{
+			public float[] CameraTarget { get; set; }
+		}
+
 		private static float[] Read(int mode, Action apply)
 		{
 			gl.MatrixMode(mode);
@@ -122,6 +127,29 @@ namespace ReciPro.Tests
 				cam.CameraMode = CameraMode.Eye;
 				AssertView(cam, new float[3], new float[] { 1, 0, 0 }, new float[] { 0, 0, -1 }, 2);
 			}
+		}
+
+		[Fact]
+		public void Camera_StereoWalkViewMatrixIsTheAppliedOne()
+		{
+			using (new GLForm())
+			{
+				var cam = new Camera(3, 2, 9, 1, 2, -1, 0, 1, 0) { CameraMode = CameraMode.Walk, stereoModeEnabled = true };
+				cam.walkModeUp = new float[] { 0, 1, 0 };
+				cam.stereoLR = System.Windows.Forms.LeftRightAlignment.Left;
+				MathTests.AssertNear(Read(gl.MODELVIEW, cam.ApplyView), cam.GetViewMatrix());
+			}
+		}
+
+		[Fact]
+		public void Camera_OrthoHeightIsThePerspectiveHeightAtTheDistance()
+		{
+			var cam = new Camera(0, 0, 10, 0, 0, 0, 0, 1, 0) { fovy = 60 };
+			cam.SetOrthoHeightFromFovy();
+			Assert.Equal(2 * 10 * Math.Tan(Math.PI / 6), cam.orthoHeight, 4);
+			var other = new Camera(0, 0, 10, 0, 0, 0, 0, 1, 0) { orthoHeight = cam.orthoHeight };
+			other.SetFovyFromOrthoHeight(cam);
+			Assert.Equal(60, other.fovy, 3);
 		}
 
 		[Fact]
@@ -264,6 +292,20 @@ namespace ReciPro.Tests
 
 			MathTests.AssertNear(new float[] { 0, 0, 5 }, cam.position);
 			MathTests.AssertNear(new float[3], cam.center);
+		}
+
+		[Fact]
+		public void Camera_EyeModeMovesItsTarget()
+		{
+			var eye = new Eye { EyePosition = new float[] { 0, 0, 5 }, ViewCenter = new float[3], ViewUp = new float[] { 0, 1, 0 } };
+			var target = new Target { CameraTarget = new float[3] };
+			var cam = new Camera { CameraMode = CameraMode.Eye, EyeObject = eye, TargetObject = target };
+			cam.TranslateOnViewWithCenter(2, 0, 0);
+			MathTests.AssertNear(new float[] { 2, 0, 5 }, eye.EyePosition);
+			MathTests.AssertNear(new float[] { 2, 0, 0 }, target.CameraTarget);
+
+			cam.TranslateCenterOnView(0, 1, 0);
+			MathTests.AssertNear(new float[] { 2, 1, 0 }, target.CameraTarget);
 		}
 	}
 }
