@@ -246,14 +246,21 @@ int wglUseFontBitmapsW(void *hdc, unsigned first, unsigned count, unsigned listB
     if (!f || !glXGetCurrentContext())
         return 0;
     x_error = 0;
-    glXUseXFont(f->fid, (int)first, (int)count, (int)listBase);
-    /* GLX gives a glyph with no ink, such as the space, an empty list; on Windows its list
-     * still moves the raster position by the advance width. A one-pixel blank bitmap does that
-     * (Mesa does not keep a NULL bitmap in a display list). */
-    for (unsigned i = 0; i < count; i++) {
-        XCharStruct *cs = char_struct(f, first + i);
+    /* glXUseXFont builds the runs of glyphs with ink. For a glyph with none, such as the space,
+     * it leaves GL_OUT_OF_MEMORY and an empty list, while on Windows the list still moves the
+     * raster position by the advance width; a one-pixel blank bitmap does that (Mesa does not
+     * keep a NULL bitmap in a display list). */
+    for (unsigned i = 0, run = 0; i <= count; i++) {
+        XCharStruct *cs = i < count ? char_struct(f, first + i) : NULL;
         static const GLubyte blank = 0;
-        if (cs->rbearing <= cs->lbearing || cs->ascent + cs->descent <= 0) {
+        if (cs && cs->rbearing > cs->lbearing && cs->ascent + cs->descent > 0) {
+            run++;
+            continue;
+        }
+        if (run)
+            glXUseXFont(f->fid, (int)(first + i - run), (int)run, (int)(listBase + i - run));
+        run = 0;
+        if (cs) {
             glNewList(listBase + i, GL_COMPILE);
             glBitmap(1, 1, 0, 0, (GLfloat)cs->width, 0, &blank);
             glEndList();

@@ -1166,7 +1166,8 @@ namespace GLSharp {
 
 			TextLayouter.LayOut(charList, layout, false, charSpace, lineSpace, out textMetrics, ref lineMetrics);
 
-			switch (layout) {
+			// With no text there are no lines to align, and every layout starts at 0.
+			switch (lineMetrics.Count == 0 ? TextLayout.Left : layout) {
 				case TextLayout.Left:
 					fistCharOffset.X = 0f;
 					break;

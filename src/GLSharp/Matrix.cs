@@ -491,40 +491,28 @@ namespace GLSharp
 		{
 			float[] hpb=new float[3];
 
-			// The array is column-major, so element 9 is row 1, column 2. Pitch is recovered by
-			// Asin, which returns NaN when the value drifts past ±1.
-			hpb[1]=-(float)Math.Asin(rotation[9]);
-			float cosp=(float)Math.Cos(hpb[1]);
+			// GetRotationHPB lays out Rz(pitch)·Ry(head)·Rz(bank) column-major: element 10 is
+			// cos(head), elements 8 and 9 are sin(head) times cos and sin of pitch, and elements 2
+			// and 6 are sin(head) times -cos and sin of bank. Head comes back within 0..180.
+			float sinh=(float)Math.Sqrt(rotation[8]*rotation[8]+rotation[9]*rotation[9]);
+			hpb[0]=(float)Math.Atan2(sinh,rotation[10]);
 
-			// Only exact zero counts as gimbal lock. For tiny nonzero cosp, rotation[8]/cosp can
-			// leave [-1,1], and Asin then gives NaN.
-			if (cosp==0)
+			if (sinh==0)
 			{
-				// At lock head and bank cannot be told apart, so head is fixed at 0 and bank takes
-				// the combined angle.
-				hpb[2]=(float)Math.Atan2(rotation[4],rotation[0]);
-				hpb[0]=0;
-
-				hpb[0]*=Matrix.dprf;
-				hpb[1]*=Matrix.dprf;
-				hpb[2]*=Matrix.dprf;
+				// At lock pitch and bank cannot be told apart, so pitch is fixed at 0 and bank
+				// takes the combined angle.
+				hpb[2]=(float)Math.Atan2(rotation[1],rotation[0]*rotation[10]);
+				hpb[1]=0;
 			}
 			else
 			{
-				hpb[2]=(float)Math.Atan2(rotation[1],rotation[5]);
-				hpb[0]=(float)Math.Asin(rotation[8]/cosp);
-
-				hpb[0]*=Matrix.dprf;
-				hpb[1]*=Matrix.dprf;
-				hpb[2]*=Matrix.dprf;
-
-				// Asin keeps head within ±90 degrees; a negative cos(head) term in element 10 puts
-				// it in the other half, so 180-h is used, for example 30 becomes 150.
-				if(rotation[10]<0)
-				{
-					hpb[0]=180-hpb[0];
-				}
+				hpb[1]=(float)Math.Atan2(rotation[9],rotation[8]);
+				hpb[2]=(float)Math.Atan2(rotation[6],-rotation[2]);
 			}
+
+			hpb[0]*=Matrix.dprf;
+			hpb[1]*=Matrix.dprf;
+			hpb[2]*=Matrix.dprf;
 			
 			return hpb;
 		}
@@ -536,36 +524,26 @@ namespace GLSharp
 		{
 			float[] rpy=new float[3];
 
-			// Pitch is taken from element 6 (row 2, column 1), negated.
-			rpy[1]=-(float)Math.Asin(rotation[6]);
+			// GetRotationRPY lays out Rz(roll)·Ry(pitch)·Rx(yaw) column-major: pitch is taken from
+			// element 2 (row 2, column 0), negated.
+			rpy[1]=-(float)Math.Asin(rotation[2]);
 			float cosp=(float)Math.Cos(rpy[1]);
 
 			if (cosp==0)
 			{
 				// At lock roll and yaw merge, so roll is set to 0 and yaw holds the whole angle.
-				rpy[2]=(float)Math.Atan2(-rotation[8],rotation[0]);
+				rpy[2]=(float)Math.Atan2(-rotation[9],rotation[5]);
 				rpy[0]=0;
-
-				rpy[0]*=Matrix.dprf;
-				rpy[1]*=Matrix.dprf;
-				rpy[2]*=Matrix.dprf;
 			}
 			else
 			{
-				rpy[2]=(float)Math.Atan2(rotation[2],rotation[10]);
-				rpy[0]=(float)Math.Asin(rotation[4]/cosp);
-
-				rpy[0]*=Matrix.dprf;
-				rpy[1]*=Matrix.dprf;
-				rpy[2]*=Matrix.dprf;
-
-				// A negative element 5 means roll lies beyond ±90 degrees, which Asin alone cannot
-				// show.
-				if(rotation[5]<0)
-				{
-					rpy[0]=180-rpy[0];
-				}
+				rpy[2]=(float)Math.Atan2(rotation[6],rotation[10]);
+				rpy[0]=(float)Math.Atan2(rotation[1],rotation[0]);
 			}
+
+			rpy[0]*=Matrix.dprf;
+			rpy[1]*=Matrix.dprf;
+			rpy[2]*=Matrix.dprf;
 			
 			return rpy;
 		}
@@ -1105,41 +1083,25 @@ namespace GLSharp
 		{
 			double[] hpb=new double[3];
 
-			// Pitch is read from element 9 (row 1, column 2); Asin needs it in [-1,1], and float
-			// drift just outside that range gives NaN, which then spreads to the other two angles.
-			hpb[1]=-Math.Asin(rotation[9]);
-			double cosp=Math.Cos(hpb[1]);
+			// Element 10 is cos(head); elements 8 and 9 carry pitch, 2 and 6 bank, each times
+			// sin(head), as in the float version. Head comes back within 0..180.
+			double sinh=Math.Sqrt(rotation[8]*rotation[8]+rotation[9]*rotation[9]);
+			hpb[0]=Math.Atan2(sinh,rotation[10]);
 
-			// Exact zero is only the gimbal-lock case. Near-zero cosp still takes the else branch,
-			// where rotation[8]/cosp can exceed 1 and Asin returns NaN.
-			if (cosp==0)
+			if (sinh==0)
 			{
-				hpb[2]=Math.Atan2(rotation[4],rotation[0]);
-				hpb[0]=0;
-
-				// This branch scales by the float constant dprf while the else branch uses dprd,
-				// so at lock the pitch in degrees differs in the low digits from the normal path.
-				hpb[0]*=Matrix.dprf;
-				hpb[1]*=Matrix.dprf;
-				hpb[2]*=Matrix.dprf;
+				hpb[2]=Math.Atan2(rotation[1],rotation[0]*rotation[10]);
+				hpb[1]=0;
 			}
 			else
 			{
-				hpb[2]=Math.Atan2(rotation[1],rotation[5]);
-				hpb[0]=Math.Asin(rotation[8]/cosp);
-
-				hpb[0]*=Matrix.dprd;
-				hpb[1]*=Matrix.dprd;
-				hpb[2]*=Matrix.dprd;
-
-				if(rotation[10]<0)
-				{
-					// Asin only returns -90..90 degrees; a negative element 10 means the head lies
-					// in the other half, so it is mirrored about 90. Example: Asin gives 30 and
-					// element 10 is negative, so the head becomes 150.
-					hpb[0]=180-hpb[0];
-				}
+				hpb[1]=Math.Atan2(rotation[9],rotation[8]);
+				hpb[2]=Math.Atan2(rotation[6],-rotation[2]);
 			}
+
+			hpb[0]*=Matrix.dprd;
+			hpb[1]*=Matrix.dprd;
+			hpb[2]*=Matrix.dprd;
 			return hpb;
 		}
 
@@ -1150,40 +1112,27 @@ namespace GLSharp
 		{
 			double[] rpy=new double[3];
 
-			// Pitch comes from element 6 (row 2, column 1). As in the HPB extraction, values just
-			// outside [-1,1] give NaN.
-			rpy[1]=-Math.Asin(rotation[6]);
+			// Pitch comes from element 2 (row 2, column 0), as in the float version; a value just
+			// outside [-1,1] gives NaN.
+			rpy[1]=-Math.Asin(rotation[2]);
 			double cosp=Math.Cos(rpy[1]);
 
 			if (cosp==0)
 			{
-				rpy[2]=Math.Atan2(-rotation[8],rotation[0]);
-				rpy[0]=0;
-
 				// At lock roll is fixed at 0 and the whole rotation is carried by yaw, taken from
-				// elements 8 and 0.
-				rpy[0]*=Matrix.dprd;
-				rpy[1]*=Matrix.dprd;
-				rpy[2]*=Matrix.dprd;
+				// elements 9 and 5.
+				rpy[2]=Math.Atan2(-rotation[9],rotation[5]);
+				rpy[0]=0;
 			}
 			else
 			{
-				rpy[2]=Math.Atan2(rotation[2],rotation[10]);
-				rpy[0]=Math.Asin(rotation[4]/cosp);
-
-				// This normal path scales by the float constant dprf, unlike the lock branch
-				// above, which uses dprd.
-				rpy[0]*=Matrix.dprf;
-				rpy[1]*=Matrix.dprf;
-				rpy[2]*=Matrix.dprf;
-
-				if(rotation[5]<0)
-				{
-					// Asin gives roll only in -90..90; a negative element 5 moves it to the other
-					// half. Example: 40 becomes 140.
-					rpy[0]=180-rpy[0];
-				}
+				rpy[2]=Math.Atan2(rotation[6],rotation[10]);
+				rpy[0]=Math.Atan2(rotation[1],rotation[0]);
 			}
+
+			rpy[0]*=Matrix.dprd;
+			rpy[1]*=Matrix.dprd;
+			rpy[2]*=Matrix.dprd;
 			
 			return rpy;
 		}

@@ -28,6 +28,23 @@ namespace ReciPro.Tests
 			AssertNear(Matrix.Identity, Matrix.GetMultiplied(m, Matrix.GetInverse(m)));
 		}
 
+		[Fact]
+		public void Math_AngleReadersGiveBackRPYAndHPB()
+		{
+			foreach (float[] a in new[] { new float[] { 10, 20, 30 }, new float[] { -150, -60, 170 } })
+			{
+				AssertNear(a, Matrix.RPYAngleOfRotation(Matrix.GetRotationRPY(a[0], a[1], a[2])), 2);
+				double[] d = Matrix.RPYAngleOfRotation(Matrix.GetRotationRPY((double)a[0], a[1], a[2]));
+				AssertNear(a, Array.ConvertAll(d, x => (float)x));
+			}
+			foreach (float[] a in new[] { new float[] { 10, 20, 30 }, new float[] { 170, -150, 100 } })
+			{
+				AssertNear(a, Matrix.HPBAngleOfRotation(Matrix.GetRotationHPB(a[0], a[1], a[2])), 2);
+				double[] d = Matrix.HPBAngleOfRotation(Matrix.GetRotationHPB((double)a[0], a[1], a[2]));
+				AssertNear(a, Array.ConvertAll(d, x => (float)x));
+			}
+		}
+
 		private static void AssertCorners(float[][] expected, float[][] actual)
 		{
 			Assert.Equal(expected.Length, actual.Length);

@@ -54,6 +54,8 @@ namespace ReciPro.Tests
 				Font font = NewFont();
 				var dictionary = new BitmapFontGlyphDictionary(f.Context.HDC);
 				dictionary.AddGlyphToDictionary(font, "H iH");
+				// Making the glyphs' lists, the space's among them, leaves no GL error.
+				Assert.Equal(0, gl.GetError());
 
 				Assert.Equal(new[] { 'H', ' ', 'i' }, dictionary.Dictionary[new BitmapFontInfo(font)].Keys);
 				BitmapFontGlyph h = dictionary[NewFont(), 'H'];
@@ -110,6 +112,21 @@ namespace ReciPro.Tests
 				// The labels laid out copies; the cached glyphs keep their own metrics.
 				Assert.Equal(0, dictionary[font, '\n'].Metrics.cellX);
 				Assert.Equal(w, dictionary[font, 'H'].Metrics.cellX);
+			}
+		}
+
+		[Fact]
+		public void BitmapFont_EmptyLabelLaysOutInEveryLayout()
+		{
+			using (var f = new GLForm(Size))
+			{
+				var label = new BitmapFontLabel("Lattice a=4.05\nFm-3m", NewFont(), TextLayout.Center, 0f, 0f,
+					new BitmapFontGlyphDictionary(f.Context.HDC));
+				label.ClearText();
+				Assert.Empty(label.LineMetrics);
+				var right = new BitmapFontLabel(TextLayout.Right, 0, 0);
+				right.LayOutText();
+				Assert.Empty(right.LineMetrics);
 			}
 		}
 
