@@ -63,20 +63,10 @@ namespace GLSharp
 				p.vertexIndex = (int[])this.vertexIndex.Clone();
 			if (this.faceNormal != null)
 				p.faceNormal = (float[])this.faceNormal.Clone();
-			p.vertexNormal = CloneRows(this.vertexNormal);
-			p.vertexColor = CloneRows(this.vertexColor);
-			p.uv = CloneRows(this.uv);
+			p.vertexNormal = ArrayCloner.CloneCloneable(this.vertexNormal);
+			p.vertexColor = ArrayCloner.CloneCloneable(this.vertexColor);
+			p.uv = ArrayCloner.CloneCloneable(this.uv);
 			return p;
-		}
-
-		private static float[][] CloneRows(float[][] source)
-		{
-			if (source == null) return null;
-			float[][] ret = new float[source.Length][];
-			for (int i = 0; i < source.Length; i++)
-				if (source[i] != null)
-					ret[i] = (float[])source[i].Clone();
-			return ret;
 		}
 	}
 }

@@ -5595,13 +5595,18 @@ namespace OpenGL
         {
             if (loaded)
                 return;
+            IntPtr opengl32 = IntPtr.Zero;
             foreach (FieldInfo field in typeof(Delegates).GetFields(BindingFlags.Static | BindingFlags.NonPublic))
             {
                 if (!typeof(Delegate).IsAssignableFrom(field.FieldType))
                     continue;
                 IntPtr address = wgl.GetProcAddress(field.Name);
                 if (address == IntPtr.Zero)
-                    address = GetProcAddress(LoadLibrary("opengl32.dll"), field.Name);
+                {
+                    if (opengl32 == IntPtr.Zero)
+                        opengl32 = LoadLibrary("opengl32.dll");
+                    address = GetProcAddress(opengl32, field.Name);
+                }
                 if (address != IntPtr.Zero)
                     field.SetValue(null, Marshal.GetDelegateForFunctionPointer(address, field.FieldType));
             }

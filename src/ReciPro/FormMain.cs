@@ -37,7 +37,7 @@ namespace ReciPro
 			this.Text = "ReciPro";
 			this.ClientSize = new Size(640, 480);
 			Controls.Add(view);
-			view.Paint += (s, e) => OnPaint(e);
+			view.Paint += PaintView;
 			view.MouseDown += (s, e) => OnMouseDown(e);
 			view.MouseMove += (s, e) => OnMouseMove(e);
 			view.MouseUp += (s, e) => OnMouseUp(e);
@@ -116,7 +116,8 @@ namespace ReciPro
 			Camera.ApplyView();
 		}
 
-		protected override void OnPaint(PaintEventArgs e)
+		/// <summary>Draws the scene into the view; the form itself draws nothing.</summary>
+		private void PaintView(object sender, PaintEventArgs e)
 		{
 			context.MakeCurrent();
 			gl.Viewport(0, 0, ClientSize.Width, ClientSize.Height);

@@ -43,6 +43,7 @@ namespace ReciPro.Tests
 			{
 				form.Show();
 				form.Refresh();
+				Application.DoEvents();  // the view paints from the message queue
 				Model box = form.Root.FindChild("Box");
 				Point at = ClientPointOf(box, form.ClientSize);
 				// What the window shows on the screen: the box's top and bottom rows in its origin's
