@@ -150,7 +150,8 @@ namespace GLSharp
 			// Lists belong to the context that made them, so the delete and the new list run
 			// there.
 			wgl.MakeCurrent( this.hDC, this.hRC );
-			gl.DeleteLists( this.displayListNumber, 1 );
+			if ( !disposed )
+				gl.DeleteLists( this.displayListNumber, 1 );
 			
 		   this.displayListNumber = GenList(model, context);
 		   
@@ -170,7 +171,8 @@ namespace GLSharp
          IntPtr hRC = wgl.GetCurrentContext();
       
 			wgl.MakeCurrent( this.hDC, this.hRC );
-			gl.DeleteLists( this.displayListNumber, 1 );
+			if ( !disposed )
+				gl.DeleteLists( this.displayListNumber, 1 );
 			// The new number is taken as belonging to this wrapper's context.
 			this.displayListNumber = displayListNumber;
 			wgl.MakeCurrent( hdc, hRC );

@@ -82,6 +82,12 @@ namespace ReciPro.Tests
 				first.Context.MakeCurrent();
 				Assert.False(gl.IsList(n));
 				Assert.Throws<Exception>(() => list.CallList());
+
+				// The freed number is free for other lists; regenerating the disposed list leaves them.
+				gl.NewList(n, gl.COMPILE);
+				gl.EndList();
+				list.ReGenList(gl.GenLists(1));
+				Assert.True(gl.IsList(n));
 			}
 		}
 	}
