@@ -199,6 +199,14 @@ void *SelectObject(void *hdc, void *hgdiobj)
     return old;
 }
 
+/* The font objects given here are System.Drawing's own handles, which it frees
+   itself; the stand-in holds nothing of its own to delete. */
+int DeleteObject(void *hgdiobj)
+{
+    (void)hgdiobj;
+    return 1;
+}
+
 /* ---- fonts: the core font "fixed" ---- */
 
 static XFontStruct *get_fixed_font(void)

@@ -111,7 +111,7 @@ namespace GLSharp {
 				// only means the scan starts at the first element.
 				while (i <= target.Count) { // -1でもOK
 					i = GetNextCahrGlyph(target, i, out current);		// currentを探す
-					if (i == -1) {
+					if (current == null) {
 						break;
 					}
 
@@ -213,7 +213,7 @@ namespace GLSharp {
 			while (i <= target.Count) { // -1でもOK
 
 				i = GetNextCahrGlyph(target, i, out current);		// currentを探す
-				// Unlike the single-line branch, this loop ends on a null glyph, which covers both
+				// As in the single-line branch, this loop ends on a null glyph, which covers both
 				// -1 and list.Count.
 				if (current == null) {
 					break;
@@ -1467,11 +1467,14 @@ namespace GLSharp {
 			// ディスプレイリストを生成
 			displayList = new DisplayList(this.character.ToString());
 			// ビットマップフォントを構築・初期化する。
-			wgl.SelectObject(hDC, font.ToHfont());
+			IntPtr hFont = font.ToHfont();
+			IntPtr oldFont = wgl.SelectObject(hDC, hFont);
 			// This builds exactly one display list entry for this single character, from the font
 			// selected into the device context.
 			bool result = wgl.UseFontBitmaps(hDC, this.character, 1, displayList.DisplayListNumber);
 			if (!result) {
+				wgl.SelectObject(hDC, oldFont);
+				wgl.DeleteObject(hFont);
 				throw new Exception(
 					"wglUseFontBitmaps : ディスプレイリストの作成に失敗しました。 : '" + this.character.ToString() + "' " + font);
 			}
@@ -1490,8 +1493,10 @@ namespace GLSharp {
 
 			// GetCharWidth32で改めて横幅を取得する。
 			int[] fontCharLength = new int[1];
-			wgl.SelectObject(hDC, font.ToHfont());
+			wgl.SelectObject(hDC, hFont);
 			wgl.GetCharWidth32(hDC, this.character, this.character, fontCharLength);
+			wgl.SelectObject(hDC, oldFont);
+			wgl.DeleteObject(hFont);
 			// The measured width is replaced by the GDI advance width, which is an integer. This
 			// width is what the display list advances by.
 			stringRec.Width = fontCharLength[0];

@@ -24,6 +24,9 @@ namespace OpenGL
 		[DllImport("gdi32.dll")]
 		public static extern IntPtr SelectObject(IntPtr hdc, IntPtr hgdiobj);
 
+		[DllImport("gdi32.dll")]
+		public static extern bool DeleteObject(IntPtr hObject);
+
 		[DllImport("gdi32.dll", EntryPoint = "GetCharWidth32W")]
 		public static extern bool GetCharWidth32(IntPtr hdc, uint iFirstChar, uint iLastChar, [Out] int[] lpBuffer);
 
