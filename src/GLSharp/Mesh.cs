@@ -364,14 +364,14 @@ namespace GLSharp{
 		public void SortPrimitives(){
 			primitives.Sort((prim1, prim2) => prim1.vertexIndex.Length - prim2.vertexIndex.Length);
 			primitives.Sort((prim1, prim2) => {
-				if(prim1.material == null) return int.MinValue;
-				if(prim2.material == null) return int.MaxValue;
 				if(prim1 == prim2) return 0;
+				if(prim1.material == null) return (prim2.material == null) ? 0 : -1;
+				if(prim2.material == null) return 1;
 				// Alpha is scaled to an integer before comparing. With alpha in 0..1, 1.0 becomes
 				// 1e9 and 0.5 becomes 5e8, so their difference of 5e8 fits in an int.
 				int value = (int)(prim2.material.Color[3] * 1e9f) - (int)(prim1.material.Color[3] * 1e9f);
 				if(value != 0) return value;
-				return prim1.material.GetHashCode() - prim2.material.GetHashCode();
+				return prim1.material.GetHashCode().CompareTo(prim2.material.GetHashCode());
 			});
 		}
 		/// <summary>
