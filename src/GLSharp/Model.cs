@@ -766,22 +766,24 @@ namespace GLSharp
             m.displayList = null;
             if (childrenCollection)
             {
-                // The same shared array is used here, so the element assignment below also writes
-                // into the original's children array.
-                m.children = (ModelList)children.Clone(m);
+                // Without child cloning the same shared array is used; with it, a new list holds
+                // the cloned children.
+                m.children = chilrenClone ? new ModelList(m) : (ModelList)children.Clone(m);
                 if (chilrenClone)
                 {
+                    m.children.autoSetParent = true;
                     for (int i = 0; i < children.Count; i++)
                     {
-                        m.children[i] = (Model)children[i].Clone(mesh, childrenCollection, chilrenClone);
+                        m.children.Add((Model)children[i].Clone(mesh, childrenCollection, chilrenClone));
                     }
                 }
             }
             else
             {
-                // A new empty list has autoSetParent off, so later Add calls on this clone do not
-                // set Parent.
+                // A new empty list with autoSetParent on, so later Add calls on this clone set
+                // Parent.
                 m.children = new ModelList(m);
+                m.children.autoSetParent = true;
             }
 
             return m;
