@@ -144,9 +144,10 @@ namespace GLSharp {
                 this.name = System.IO.Path.GetFileNameWithoutExtension(textureImageFilePath);
                 image = new System.Drawing.Bitmap(textureImageFilePath);
                 GLGenTexture(image, buildMipmaps);
+                image.Dispose();
             }
             catch (Exception e) {
-                // The bitmap is disposed only on failure, and the error is rethrown wrapped with
+                // The bitmap is also disposed on failure, and the error is rethrown wrapped with
                 // the original as the inner exception.
                 if (image != null) image.Dispose();
                 throw new Exception("テクスチャの作成に失敗しました。", e);
@@ -212,13 +213,28 @@ namespace GLSharp {
         /// <param name="bmp">テクスチャにするBitmap。</param>
         /// <param name="buildMipmap">ミップマップの作成をするか。</param>
         private void GLGenTexture(System.Drawing.Bitmap bmp, bool buildMipmap) {
-            // Width and height come from the bitmap; components, format and border keep their
-            // field values (4, RGBA and 0 unless a constructor set them).
+            // Width and height come from the bitmap; components are 3 for an RGB format, and
+            // otherwise components, format and border keep their field values (4, RGBA and 0
+            // unless a constructor set them).
             this.width = bmp.Width;
             this.height = bmp.Height;
             byte[] texture = ConvertBitmapToByteArrayRGBA(bmp);
+            if (format == TexPixelFormat.RGB) {
+                this.compornents = 3;
+                texture = PackRGBAToRGB(texture);
+            }
 
             GLGenTexture(texture, compornents, width, height, border, format, buildMipmap);
+        }
+        /// <summary>RGBAのバイト配列からアルファ成分を除いたRGBのバイト配列を作成します。</summary>
+        private static byte[] PackRGBAToRGB(byte[] rgba) {
+            byte[] rgb = new byte[rgba.Length / 4 * 3];
+            for (int i = 0, j = 0; i + 3 < rgba.Length; i += 4, j += 3) {
+                rgb[j] = rgba[i];
+                rgb[j + 1] = rgba[i + 1];
+                rgb[j + 2] = rgba[i + 2];
+            }
+            return rgb;
         }
         /// <summary>指定されたビットマップデータを使ってテクスチャを作成します。</summary>
         /// <param name="imageByteArray">テクスチャにするビットマップ配列。</param>
@@ -358,7 +374,7 @@ namespace GLSharp {
 
 
         public void SubImage(System.Drawing.Bitmap image, int xOffset, int yOffset, int width, int height) {
-            // The source bitmap is flipped in place by the conversion. The upload always uses RGBA
+            // The conversion leaves the source bitmap as it was. The upload always uses RGBA
             // bytes at mip level 0, whatever this texture's format is.
             byte[] texture = ConvertBitmapToByteArrayRGBA(image);
             Bind();
@@ -433,6 +449,8 @@ namespace GLSharp {
             System.Drawing.Imaging.BitmapData bmpData = bmp.LockBits(new System.Drawing.Rectangle(0, 0, bmp.Width, bmp.Height), System.Drawing.Imaging.ImageLockMode.ReadOnly, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
             System.Runtime.InteropServices.Marshal.Copy(bmpData.Scan0, byteArray, 0, byteArray.Length);
             bmp.UnlockBits(bmpData);
+            // 元の向きに戻す
+            bmp.RotateFlip(System.Drawing.RotateFlipType.Rotate180FlipX);
 
             // R成分とB成分を入れ替える
             byte byte1, byte2;

@@ -127,9 +127,17 @@ namespace ReciPro.Tests
 		{
 			using (new GLForm())
 			{
-				var fromBitmap = new Texture2D(Image4x2(), "bitmap", false);
+				Bitmap source = Image4x2();
+				var fromBitmap = new Texture2D(source, "bitmap", false);
 				fromBitmap.Bind();
 				Assert.Equal(Image4x2Texels(4), Texels(4, 2));
+
+				// The caller's bitmap is left as it was, and an RGB texture from it keeps its pixels.
+				AssertImage4x2(source);
+				var rgbBitmap = new Texture2D(source, TexPixelFormat.RGB, "rgb bitmap", false);
+				rgbBitmap.Bind();
+				Assert.Equal(Image4x2Texels(4), Texels(4, 2));
+				AssertImage4x2(rgbBitmap.ToBitmap());
 
 				var rgba = new Texture2D(Image4x2Texels(4), 4, 4, 2, 0, TexPixelFormat.RGBA, "rgba", false);
 				rgba.Bind();
