@@ -521,10 +521,13 @@ namespace OpenGL
         }
 
 
+        // OpenGL reads the array at draw time, so the pin is held until the next call replaces it.
+        private static GCHandle texCoordPointerHandle;
+
         /// <summary>
         /// pointer may be any blittable object, such as a float[]. If the object holds references,
         /// GCHandle.Alloc with Pinned throws ArgumentException before the native call is made. The
-        /// pin is released as soon as this method returns.
+        /// pin is held until the next call to this method.
         /// </summary>
         public static void TexCoordPointer(int size, int type, int stride, object pointer)
         {
@@ -537,7 +540,9 @@ namespace OpenGL
             }
             finally
             {
-                pointerh.Free();
+                if (texCoordPointerHandle.IsAllocated)
+                    texCoordPointerHandle.Free();
+                texCoordPointerHandle = pointerh;
             }
         }
 
@@ -561,9 +566,12 @@ namespace OpenGL
         }
 
 
+        // OpenGL reads the array at draw time, so the pin is held until the next call replaces it.
+        private static GCHandle texCoordPointerEXTHandle;
+
         /// <summary>
-        /// Same pinning rule as TexCoordPointer. The object must be blittable, and the pin ends
-        /// when this method returns.
+        /// Same pinning rule as TexCoordPointer. The object must be blittable, and the pin lasts
+        /// until the next call to this method.
         /// </summary>
         public static void TexCoordPointerEXT(int size, int type, int stride, int count, object pointer)
         {
@@ -574,10 +582,15 @@ namespace OpenGL
             }
             finally
             {
-                pointerh.Free();
+                if (texCoordPointerEXTHandle.IsAllocated)
+                    texCoordPointerEXTHandle.Free();
+                texCoordPointerEXTHandle = pointerh;
             }
         }
 
+
+        // OpenGL reads the pointer list at draw time, so the pin is held until the next call.
+        private static GCHandle texCoordPointerListIBMHandle;
 
         /// <summary>
         /// An IntPtr[] is blittable, so the array of pointers itself can be pinned. The memory
@@ -592,7 +605,9 @@ namespace OpenGL
             }
             finally
             {
-                pointerh.Free();
+                if (texCoordPointerListIBMHandle.IsAllocated)
+                    texCoordPointerListIBMHandle.Free();
+                texCoordPointerListIBMHandle = pointerh;
             }
         }
 
