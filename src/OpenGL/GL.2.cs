@@ -594,19 +594,29 @@ namespace OpenGL
 			Delegates.glColorPointer(size, type, stride, pointer);
 		}
 		
+		private static System.Runtime.InteropServices.GCHandle colorPointerPin;
+		private static System.Runtime.InteropServices.GCHandle colorPointerEXTPin;
+		private static System.Runtime.InteropServices.GCHandle colorPointerListIBMPin;
+		
+		private static void KeepPinned (ref System.Runtime.InteropServices.GCHandle held, System.Runtime.InteropServices.GCHandle next) {
+			if (held.IsAllocated) held.Free();
+			held = next;
+		}
+		
 		/// <summary>
 		/// The object overload pins whatever object is passed, such as an array of any blittable
 		/// element type. An object that cannot be pinned makes Alloc throw before anything reaches
-		/// the driver. The pin is dropped as soon as the driver call returns, so after that the
-		/// address may move. A caller whose data must stay put beyond this call uses the IntPtr
-		/// overload with memory it keeps fixed.
+		/// the driver. The pin is held until the next call to this overload replaces it, so the
+		/// driver can keep reading the data at draw time.
 		/// </summary>
 		public static void ColorPointer (Int32 size, Int32 type, Int32 stride, object pointer) {
 			System.Runtime.InteropServices.GCHandle pointer_ptr = System.Runtime.InteropServices.GCHandle.Alloc(pointer, System.Runtime.InteropServices.GCHandleType.Pinned);
 			try {
 				Delegates.glColorPointer(size, type, stride, (IntPtr)pointer_ptr.AddrOfPinnedObject());
-			} finally { 
+				KeepPinned(ref colorPointerPin, pointer_ptr);
+			} catch { 
 				if (pointer_ptr.IsAllocated) pointer_ptr.Free();
+				throw;
 			}
 		}
 		
@@ -623,8 +633,10 @@ namespace OpenGL
 			System.Runtime.InteropServices.GCHandle pointer_ptr = System.Runtime.InteropServices.GCHandle.Alloc(pointer, System.Runtime.InteropServices.GCHandleType.Pinned);
 			try {
 				Delegates.glColorPointerEXT(size, type, stride, count, (IntPtr)pointer_ptr.AddrOfPinnedObject());
-			} finally { 
+				KeepPinned(ref colorPointerEXTPin, pointer_ptr);
+			} catch { 
 				if (pointer_ptr.IsAllocated) pointer_ptr.Free();
+				throw;
 			}
 		}
 		
@@ -640,8 +652,10 @@ namespace OpenGL
 			System.Runtime.InteropServices.GCHandle pointer_ptr = System.Runtime.InteropServices.GCHandle.Alloc(pointer, System.Runtime.InteropServices.GCHandleType.Pinned);
 			try {
 				Delegates.glColorPointerListIBM(size, type, stride, (IntPtr)pointer_ptr.AddrOfPinnedObject(), ptrstride);
-			} finally { 
+				KeepPinned(ref colorPointerListIBMPin, pointer_ptr);
+			} catch { 
 				if (pointer_ptr.IsAllocated) pointer_ptr.Free();
+				throw;
 			}
 		}
 		
