@@ -284,9 +284,11 @@ namespace OpenGL
             Delegates.glReplacementCodePointerSUN(type, stride, pointer);
         }
         
+        private static GCHandle pinned_replacement_code_pointer;
+
         /// <summary>
-        /// The IntPtr array is pinned only while this call runs. Its address is released in finally
-        /// as soon as the call returns.
+        /// The IntPtr array stays pinned after this call returns, because the driver keeps its
+        /// address. The pin is released when a new array is set through this overload.
         /// </summary>
         public static unsafe void ReplacementCodePointerSUN(int type, int stride, IntPtr[] pointer)
         {
@@ -296,10 +298,14 @@ namespace OpenGL
             {
                 Delegates.glReplacementCodePointerSUN(type, stride, pinned_pointer.AddrOfPinnedObject());
             }
-            finally
+            catch
             {
-                pinned_pointer.Free(); 
+                pinned_pointer.Free();
+                throw;
             }
+            if (pinned_replacement_code_pointer.IsAllocated)
+                pinned_replacement_code_pointer.Free();
+            pinned_replacement_code_pointer = pinned_pointer;
         }
 
         #endregion
