@@ -339,9 +339,11 @@ namespace OpenGL
 			Delegates.glNormal3sv(v);
 		}
 
+		private static GCHandle normalPointerHandle;
+
 		/// <summary>
-		/// The handle is freed before this method returns, so the address handed to the native side
-		/// is fixed only for the duration of this call.
+		/// The handle stays pinned after this method returns and is freed when the next managed
+		/// normal array is set, so the address handed to the native side stays fixed until then.
 		/// </summary>
 		public static void NormalPointer(int type, int stride, object pointer)
 		{
@@ -350,10 +352,16 @@ namespace OpenGL
 			{
 				Delegates.glNormalPointer(type, stride, handle.AddrOfPinnedObject());
 			}
-			finally
+			catch
 			{
 				handle.Free();
+				throw;
 			}
+			if (normalPointerHandle.IsAllocated)
+			{
+				normalPointerHandle.Free();
+			}
+			normalPointerHandle = handle;
 		}
 
 		public static void NormalPointer(int type, int stride, nint pointer)
@@ -372,10 +380,16 @@ namespace OpenGL
 			{
 				Delegates.glNormalPointerEXT(type, stride, count, handle.AddrOfPinnedObject());
 			}
-			finally
+			catch
 			{
 				handle.Free();
+				throw;
 			}
+			if (normalPointerHandle.IsAllocated)
+			{
+				normalPointerHandle.Free();
+			}
+			normalPointerHandle = handle;
 		}
 
 		public static void NormalPointerEXT(int type, int stride, int count, nint pointer)
