@@ -1084,8 +1084,11 @@ namespace OpenGL
         /// <param name="pointer">A GLvoid value.</param>
         public static void MatrixIndexPointerARB(int size, int type, int stride, object pointer)
         {
-            // The object is pinned as given, so it must be a blittable array.
+            // The object is pinned as given, so it must be a blittable array. The driver keeps
+            // the address, so the pin is held until the next call replaces it.
+            GCHandle previous = matrixIndexPointerHandle;
             GCHandle h0 = GCHandle.Alloc(pointer, GCHandleType.Pinned);
+            matrixIndexPointerHandle = h0;
             try 
             { 
                 // size, type and stride describe the element layout at the pinned address.
@@ -1093,10 +1096,12 @@ namespace OpenGL
             } 
             finally 
             { 
-                // The pin is released in finally once the call returns.
-                h0.Free();
+                // The earlier pin is released once the driver has been given the new address.
+                if (previous.IsAllocated) previous.Free();
             } 
         } 
+
+        private static GCHandle matrixIndexPointerHandle;
         #endregion
         
         #region glMatrixIndexubvARB
@@ -1500,18 +1505,22 @@ namespace OpenGL
         /// <param name="indices">A GLvoid value.</param>
         public static void MultiDrawElements(int mode, IntPtr count, int type, object[] indices, int primcount)
         {
-            // The index array is pinned as a whole for the duration of the call.
-            GCHandle h0 = GCHandle.Alloc(indices, GCHandleType.Pinned);
+            // Each index list is pinned, and the array of their addresses is pinned for the
+            // duration of the call.
+            GCHandle[] lists = new GCHandle[indices.Length];
+            GCHandle h0 = default(GCHandle);
             try 
             { 
+                h0 = GCHandle.Alloc(PinEach(indices, lists), GCHandleType.Pinned);
                 // count is caller-owned and holds primcount entries; type gives the width of each
                 // index.
                 Delegates.glMultiDrawElements(mode, count, type, (IntPtr)h0.AddrOfPinnedObject(), primcount);
             } 
             finally 
             { 
-                // Released in finally so the pin ends even if the draw throws.
-                h0.Free();
+                // Released in finally so the pins end even if the draw throws.
+                if (h0.IsAllocated) h0.Free();
+                FreeEach(lists);
             } 
         } 
 
@@ -1524,12 +1533,14 @@ namespace OpenGL
         public static void MultiDrawElements(int mode, int[] count, int type, object[] indices, int primcount)
         {
             // count needs at least primcount entries.
+            GCHandle[] lists = new GCHandle[indices.Length];
             GCHandle h0 = GCHandle.Alloc(count, GCHandleType.Pinned);
-            // The index array is pinned after count is pinned; both pins stay in place through the
-            // call.
-            GCHandle h1 = GCHandle.Alloc(indices, GCHandleType.Pinned);
+            // The index lists and the array of their addresses are pinned after count is pinned;
+            // all pins stay in place through the call.
+            GCHandle h1 = default(GCHandle);
             try 
             { 
+                h1 = GCHandle.Alloc(PinEach(indices, lists), GCHandleType.Pinned);
                 // type gives the width of each index read through the pinned index array.
                 Delegates.glMultiDrawElements(mode, (IntPtr)h0.AddrOfPinnedObject(), type, (IntPtr)h1.AddrOfPinnedObject(), primcount);
             } 
@@ -1537,10 +1548,30 @@ namespace OpenGL
             { 
                 // Each handle is freed on its own.
                 h0.Free();
-                // Releases the index pin taken second.
-                h1.Free();
+                // Releases the index pins taken second.
+                if (h1.IsAllocated) h1.Free();
+                FreeEach(lists);
             } 
         } 
+
+        private static IntPtr[] PinEach(object[] items, GCHandle[] handles)
+        {
+            IntPtr[] addresses = new IntPtr[items.Length];
+            for (int i = 0; i < items.Length; i++)
+            {
+                handles[i] = GCHandle.Alloc(items[i], GCHandleType.Pinned);
+                addresses[i] = handles[i].AddrOfPinnedObject();
+            }
+            return addresses;
+        }
+
+        private static void FreeEach(GCHandle[] handles)
+        {
+            foreach (GCHandle h in handles)
+            {
+                if (h.IsAllocated) h.Free();
+            }
+        }
 
         /// <summary>
         /// [GL] glMultiDrawElements: direct wrapper for the OpenGL native function glMultiDrawElements
