@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Runtime.InteropServices;
 
 namespace OpenGL
@@ -1032,9 +1033,11 @@ namespace OpenGL
 			Delegates.glVariantivEXT(id, addr);
 		}
 
+		private static readonly Dictionary<uint, GCHandle> variantPointerPins = new Dictionary<uint, GCHandle>();
+
 		/// <summary>
-		/// The pin is released when this method returns, so any later driver read of the variant
-		/// array uses an address the collector may have moved. The IntPtr overload lets the caller
+		/// The pin is held until another object array is set for the same id, so later driver
+		/// reads of the variant array see a fixed address. The IntPtr overload lets the caller
 		/// keep the memory fixed for as long as it is used.
 		/// </summary>
 		public static void VariantPointerEXT(uint id, int type, uint stride, object addr)
@@ -1044,9 +1047,17 @@ namespace OpenGL
 			{
 				Delegates.glVariantPointerEXT(id, type, stride, pin_addr.AddrOfPinnedObject());
 			}
-			finally
+			catch
 			{
 				pin_addr.Free();
+				throw;
+			}
+			lock (variantPointerPins)
+			{
+				GCHandle old_pin;
+				if (variantPointerPins.TryGetValue(id, out old_pin))
+					old_pin.Free();
+				variantPointerPins[id] = pin_addr;
 			}
 		}
 
