@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Runtime.InteropServices;
 
 namespace OpenGL
@@ -8,6 +9,27 @@ namespace OpenGL
     /// </summary>
     public static partial class gl
     {
+        /// <summary>
+        /// Pins kept alive for pointers that native code stores and reads after the call returns.
+        /// </summary>
+        private static readonly Dictionary<string, GCHandle> pinnedPointerHandles = new Dictionary<string, GCHandle>();
+
+        /// <summary>
+        /// Keeps the given pin for the named pointer and releases the one it replaces.
+        /// </summary>
+        private static void KeepPinnedPointer(string key, GCHandle handle)
+        {
+            lock (pinnedPointerHandles)
+            {
+                GCHandle previous;
+                if (pinnedPointerHandles.TryGetValue(key, out previous))
+                {
+                    previous.Free();
+                }
+                pinnedPointerHandles[key] = handle;
+            }
+        }
+
         /// <summary>
         /// glDisableClientState.
         /// </summary>
@@ -466,9 +488,8 @@ namespace OpenGL
         /// <param name="pointer">The pointer.</param>
         public static void EdgeFlagPointer(int stride, object pointer)
         {
-            // The handle is freed before this method returns. The address handed to the native
-            // call is only fixed while the call runs, so the array must stay valid and unmoved for
-            // as long as native code uses it.
+            // The handle stays allocated after this method returns and is freed when a later call
+            // replaces it, so the array stays unmoved for as long as native code uses it.
             GCHandle pointerHandle = GCHandle.Alloc(pointer, GCHandleType.Pinned);
             try
             {
@@ -476,8 +497,8 @@ namespace OpenGL
             }
             finally
             {
-                // After this Free the garbage collector may move the array again.
-                pointerHandle.Free();
+                // The pin from an earlier call is released here and this one is kept.
+                KeepPinnedPointer("EdgeFlagPointer", pointerHandle);
             }
         }
         /// <summary>
@@ -498,8 +519,8 @@ namespace OpenGL
         /// <param name="pointer">The pointer.</param>
         public static void EdgeFlagPointerEXT(int stride, int count, bool[] pointer)
         {
-            // count and stride together describe how much of the array native code may read. As in
-            // the other overloads, the pin only lasts for the duration of this call.
+            // count and stride together describe how much of the array native code may read. The
+            // pin is kept until a later call replaces it.
             GCHandle pointerHandle = GCHandle.Alloc(pointer, GCHandleType.Pinned);
             try
             {
@@ -507,8 +528,8 @@ namespace OpenGL
             }
             finally
             {
-                // The pin is released on every exit path.
-                pointerHandle.Free();
+                // The pin is kept on every exit path.
+                KeepPinnedPointer("EdgeFlagPointerEXT", pointerHandle);
             }
         }
         /// <summary>
@@ -541,7 +562,7 @@ namespace OpenGL
         /// <param name="ptrstride">The ptrstride.</param>
         public static void EdgeFlagPointerListIBM(int stride, bool[] pointer, int ptrstride)
         {
-            // The pin covers only the duration of the native call.
+            // The pin is kept until a later call replaces it.
             GCHandle pointerHandle = GCHandle.Alloc(pointer, GCHandleType.Pinned);
             try
             {
@@ -549,7 +570,7 @@ namespace OpenGL
             }
             finally
             {
-                pointerHandle.Free();
+                KeepPinnedPointer("EdgeFlagPointerListIBM", pointerHandle);
             }
         }
         
@@ -598,8 +619,8 @@ namespace OpenGL
         /// <param name="pointer">The pointer.</param>
         public static void ElementPointerAPPLE(int type, object pointer)
         {
-            // The pin is released before this method returns. The address handed to the native
-            // call is fixed only while the call runs.
+            // The pin is kept after this method returns and is released when a later call
+            // replaces it, so the address stays fixed while native code uses it.
             GCHandle pointerHandle = GCHandle.Alloc(pointer, GCHandleType.Pinned);
             try
             {
@@ -607,7 +628,7 @@ namespace OpenGL
             }
             finally
             {
-                pointerHandle.Free();
+                KeepPinnedPointer("ElementPointerAPPLE", pointerHandle);
             }
         }
         
@@ -619,7 +640,7 @@ namespace OpenGL
         /// <param name="pointer">The pointer.</param>
         public static void ElementPointerATI(int type, object pointer)
         {
-            // This uses the same pin, call and free pattern as ElementPointerAPPLE.
+            // This uses the same pin, call and keep pattern as ElementPointerAPPLE.
             GCHandle pointerHandle = GCHandle.Alloc(pointer, GCHandleType.Pinned);
             try
             {
@@ -627,7 +648,7 @@ namespace OpenGL
             }
             finally
             {
-                pointerHandle.Free();
+                KeepPinnedPointer("ElementPointerATI", pointerHandle);
             }
         }
         /// <summary>
@@ -1008,8 +1029,8 @@ namespace OpenGL
         public static void FeedbackBuffer(int size, int type, float[] buffer)
         {
             // size is passed through as given and is not derived from buffer.Length, so the caller
-            // must keep size no larger than the array length. The pin is released when this method
-            // returns.
+            // must keep size no larger than the array length. The pin is kept until a later call
+            // replaces it.
             GCHandle bufferHandle = GCHandle.Alloc(buffer, GCHandleType.Pinned);
             try
             {
@@ -1017,8 +1038,8 @@ namespace OpenGL
             }
             finally
             {
-                // The handle is freed even if the native call throws.
-                bufferHandle.Free();
+                // The handle is kept even if the native call throws.
+                KeepPinnedPointer("FeedbackBuffer", bufferHandle);
             }
         }
         /// <summary>
@@ -1383,8 +1404,8 @@ namespace OpenGL
         /// <param name="pointer">The pointer.</param>
         public static void FogCoordPointer(int type, int stride, object pointer)
         {
-            // The pin is released when this method returns. The address handed to the native call
-            // is fixed only during the call.
+            // The pin is kept after this method returns and is released when a later call
+            // replaces it, so the address stays fixed while native code uses it.
             GCHandle pointerHandle = GCHandle.Alloc(pointer, GCHandleType.Pinned);
             try
             {
@@ -1392,7 +1413,7 @@ namespace OpenGL
             }
             finally
             {
-                pointerHandle.Free();
+                KeepPinnedPointer("FogCoordPointer", pointerHandle);
             }
         }
         /// <summary>
@@ -1414,7 +1435,7 @@ namespace OpenGL
         /// <param name="pointer">The pointer.</param>
         public static void FogCoordPointerEXT(int type, int stride, object pointer)
         {
-            // This uses the same pinning pattern as FogCoordPointer, with the same lifetime limit.
+            // This uses the same pinning pattern as FogCoordPointer, with the same lifetime.
             GCHandle pointerHandle = GCHandle.Alloc(pointer, GCHandleType.Pinned);
             try
             {
@@ -1422,7 +1443,7 @@ namespace OpenGL
             }
             finally
             {
-                pointerHandle.Free();
+                KeepPinnedPointer("FogCoordPointerEXT", pointerHandle);
             }
         }
         /// <summary>
@@ -1467,7 +1488,7 @@ namespace OpenGL
             }
             finally
             {
-                pointerHandle.Free();
+                KeepPinnedPointer("FogCoordPointerListIBM", pointerHandle);
             }
         }
         
