@@ -5,6 +5,11 @@ namespace OpenGL
 
     public static partial class gl
     {
+        private static GCHandle indexPointerPin;
+        private static GCHandle indexPointerEXTPin;
+        private static GCHandle instrumentsBufferPin;
+        private static GCHandle interleavedArraysPin;
+
         /// <summary>
         /// glGetUniformfvARB
         /// </summary>
@@ -1188,7 +1193,7 @@ namespace OpenGL
             }
             finally
             {
-                pointerHandle.Free();
+                KeepPinned(ref indexPointerPin, pointerHandle);
             }
         }
         
@@ -1214,7 +1219,7 @@ namespace OpenGL
             }
             finally
             {
-                pointerHandle.Free();
+                KeepPinned(ref indexPointerEXTPin, pointerHandle);
             }
         }
         
@@ -1351,7 +1356,7 @@ namespace OpenGL
             }
             finally
             {
-                bufferHandle.Free();
+                KeepPinned(ref instrumentsBufferPin, bufferHandle);
             }
         }
         
@@ -1377,7 +1382,7 @@ namespace OpenGL
             }
             finally
             {
-                pointerHandle.Free();
+                KeepPinned(ref interleavedArraysPin, pointerHandle);
             }
         }
         
