@@ -888,21 +888,28 @@ namespace OpenGL
 			Delegates.glBinormal3svEXT(v);
 		}
 
+		private static GCHandle _binormalPointerHandle;
+
 		public static void BinormalPointerEXT(int type, int stride, object pointer)
 		{
 			// Pins an arbitrary object, so it must be blittable, for example an array of
-			// primitives. The pin ends when this method returns, yet a pointer-setting call can
-			// keep the address for later draws. That stored address is then not held fixed by this
-			// method.
+			// primitives. A pointer-setting call can keep the address for later draws, so the pin
+			// is kept after this method returns. It is released when a later call replaces it.
 			GCHandle gChandle = GCHandle.Alloc(pointer, GCHandleType.Pinned);
 			try
 			{
 				Delegates.glBinormalPointerEXT(type, stride, gChandle.AddrOfPinnedObject());
 			}
-			finally
+			catch
 			{
 				gChandle.Free();
+				throw;
 			}
+			if (_binormalPointerHandle.IsAllocated)
+			{
+				_binormalPointerHandle.Free();
+			}
+			_binormalPointerHandle = gChandle;
 		}
 
 		public static void BinormalPointerEXT(int type, int stride, IntPtr pointer)
