@@ -1,10 +1,28 @@
 using System;
+using System.Collections.Generic;
 using System.Runtime.InteropServices;
 
 namespace OpenGL
 {
 	public static partial class gl
 	{
+        // Client-side attribute arrays stay pinned until the same index is given a new array.
+        private static readonly Dictionary<UInt32, GCHandle> attribIPointerEXTPins = new Dictionary<UInt32, GCHandle>();
+        private static readonly Dictionary<UInt32, GCHandle> attribPointerPins = new Dictionary<UInt32, GCHandle>();
+        private static readonly Dictionary<UInt32, GCHandle> attribPointerARBPins = new Dictionary<UInt32, GCHandle>();
+        private static readonly Dictionary<UInt32, GCHandle> attribPointerNVPins = new Dictionary<UInt32, GCHandle>();
+
+        private static void KeepPinned(Dictionary<UInt32, GCHandle> pins, UInt32 index, GCHandle handle)
+        {
+            lock (pins)
+            {
+                GCHandle previous;
+                if (pins.TryGetValue(index, out previous))
+                    previous.Free();
+                pins[index] = handle;
+            }
+        }
+
         #region void VertexAttrib1sARB(UInt32 index, Int16 x)
 #if INCLUDE_ARB_vertex_program
         public static void VertexAttrib1sARB(UInt32 index, Int16 x)
@@ -1775,10 +1793,12 @@ namespace OpenGL
             try
             {
                 Delegates.glVertexAttribIPointerEXT(index, size, type, stride, pointer_ptr.AddrOfPinnedObject());
+                KeepPinned(attribIPointerEXTPins, index, pointer_ptr);
             }
-            finally
+            catch
             {
                 pointer_ptr.Free();
+                throw;
             }
         }
 
@@ -1801,10 +1821,12 @@ namespace OpenGL
             try
             {
                 Delegates.glVertexAttribPointer(index, size, type, normalized, stride, pointer_ptr.AddrOfPinnedObject());
+                KeepPinned(attribPointerPins, index, pointer_ptr);
             }
-            finally
+            catch
             {
                 pointer_ptr.Free();
+                throw;
             }
         }
         #endregion
@@ -1822,10 +1844,12 @@ namespace OpenGL
             try
             {
                 Delegates.glVertexAttribPointerARB(index, size, type, normalized, stride, pointer_ptr.AddrOfPinnedObject());
+                KeepPinned(attribPointerARBPins, index, pointer_ptr);
             }
-            finally
+            catch
             {
                 pointer_ptr.Free();
+                throw;
             }
         }
 #endif
@@ -1839,10 +1863,12 @@ namespace OpenGL
             try
             {
                 Delegates.glVertexAttribPointerNV(index, fsize, type, stride, pointer_ptr.AddrOfPinnedObject());
+                KeepPinned(attribPointerNVPins, index, pointer_ptr);
             }
-            finally
+            catch
             {
                 pointer_ptr.Free();
+                throw;
             }
         }
 #endif
