@@ -340,6 +340,7 @@ namespace OpenGL
 		}
 
 		private static GCHandle normalPointerHandle;
+		private static GCHandle normalPointerListIBMPin;
 
 		/// <summary>
 		/// The handle stays pinned after this method returns and is freed when the next managed
@@ -411,7 +412,7 @@ namespace OpenGL
 			}
 			finally
 			{
-				handle.Free();
+				KeepPinned(ref normalPointerListIBMPin, handle);
 			}
 		}
 

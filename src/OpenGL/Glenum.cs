@@ -5,6 +5,12 @@ namespace OpenGL
 {
 	public static partial class gl
 	{
+		// Arrays whose addresses the driver keeps for later draws, pinned until the next call.
+		private static GCHandle secondaryColorPointerPin;
+		private static GCHandle secondaryColorPointerEXTPin;
+		private static GCHandle secondaryColorPointerListIBMPin;
+		private static GCHandle tangentPointerEXTPin;
+
 		// Function/Delegate: SecondaryColor3ubvEXT
 		public static void SecondaryColor3ubvEXT(byte[] v)
 		{
@@ -145,13 +151,12 @@ namespace OpenGL
 			GCHandle h_pointer = GCHandle.Alloc(pointer, GCHandleType.Pinned);
 			try
 			{
-				// The pin covers only this call. The address handed to the native side is not
-				// pinned by this wrapper once the method returns.
+				// The driver reads the array at draw time, so the pin is kept until the next call.
 				Delegates.glSecondaryColorPointer(size, type, stride, h_pointer.AddrOfPinnedObject());
 			}
 			finally
 			{
-				h_pointer.Free();
+				KeepPinned(ref secondaryColorPointerPin, h_pointer);
 			}
 		}
 
@@ -177,7 +182,7 @@ namespace OpenGL
 			}
 			finally
 			{
-				h_pointer.Free();
+				KeepPinned(ref secondaryColorPointerEXTPin, h_pointer);
 			}
 		}
 
@@ -195,7 +200,7 @@ namespace OpenGL
 			}
 			finally
 			{
-				h_pointer.Free();
+				KeepPinned(ref secondaryColorPointerListIBMPin, h_pointer);
 			}
 		}
 
@@ -813,8 +818,7 @@ namespace OpenGL
 		// Function/Delegate: TangentPointerEXT
 		public static void TangentPointerEXT(int type, int stride, Object pointer)
 		{
-			// The pin covers only this call. The address handed to the native side is not pinned
-			// by this wrapper once the method returns.
+			// The driver reads the array at draw time, so the pin is kept until the next call.
 			GCHandle h_pointer = GCHandle.Alloc(pointer, GCHandleType.Pinned);
 			try
 			{
@@ -822,7 +826,7 @@ namespace OpenGL
 			}
 			finally
 			{
-				h_pointer.Free();
+				KeepPinned(ref tangentPointerEXTPin, h_pointer);
 			}
 		}
 

@@ -6,6 +6,12 @@ namespace OpenGL
 {
      public static partial class gl
     {
+        // Arrays whose addresses the driver keeps for later draws, pinned until the next call.
+        private static GCHandle vertexPointerPin;
+        private static GCHandle vertexPointerEXTPin;
+        private static GCHandle vertexPointerListIBMPin;
+        private static GCHandle vertexWeightPointerEXTPin;
+        private static GCHandle weightPointerARBPin;
         
         /// <summary>
         /// Raw-pointer overload. The caller owns the memory and must keep it fixed and readable for
@@ -372,9 +378,8 @@ namespace OpenGL
         }
         
         /// <summary>
-        /// Object overload. The object is pinned only for the duration of this call, so its address
-        /// stops being fixed once the handle is freed. Callers that need a lasting address use the
-        /// IntPtr overload with memory they pin themselves.
+        /// Object overload. The driver reads the array at draw time, so the object stays pinned
+        /// until the next call to this overload replaces it.
         /// </summary>
         public static void VertexPointer(Int32 size, Int32 type, Int32 stride, [OutAttribute]Object pointer)
         {
@@ -388,12 +393,12 @@ namespace OpenGL
             }
             finally
             {
-                pointer_ptr.Free();
+                KeepPinned(ref vertexPointerPin, pointer_ptr);
             }
         }
         
         /// <summary>
-        /// count is forwarded to the native call. The object is pinned only while the call runs.
+        /// count is forwarded to the native call. The object stays pinned until the next call.
         /// </summary>
         public static void VertexPointerEXT(Int32 size, Int32 type, Int32 stride, Int32 count, [OutAttribute]Object pointer)
         {
@@ -405,7 +410,7 @@ namespace OpenGL
             }
             finally
             {
-                pointer_ptr.Free();
+                KeepPinned(ref vertexPointerEXTPin, pointer_ptr);
             }
         }
         
@@ -443,7 +448,7 @@ namespace OpenGL
             }
             finally
             {
-                pointer_ptr.Free();
+                KeepPinned(ref vertexPointerListIBMPin, pointer_ptr);
             }
         }
         
@@ -1056,8 +1061,7 @@ namespace OpenGL
         }
         
         /// <summary>
-        /// The object is pinned only until this method returns. A lasting address requires the
-        /// IntPtr overload.
+        /// The object stays pinned until the next call to this overload replaces it.
         /// </summary>
         public static void VertexWeightPointerEXT(Int32 size, Int32 type, Int32 stride, [OutAttribute]Object pointer)
         {
@@ -1069,7 +1073,7 @@ namespace OpenGL
             }
             finally
             {
-                pointer_ptr.Free();
+                KeepPinned(ref vertexWeightPointerEXTPin, pointer_ptr);
             }
         }
         
@@ -1182,8 +1186,7 @@ namespace OpenGL
         }
         
         /// <summary>
-        /// The object is pinned only for the duration of this call, and its address is not fixed
-        /// afterwards.
+        /// The object stays pinned until the next call to this overload replaces it.
         /// </summary>
         public static void WeightPointerARB(Int32 size, Int32 type, Int32 stride, [OutAttribute]Object pointer)
         {
@@ -1195,7 +1198,7 @@ namespace OpenGL
             }
             finally
             {
-                pointer_ptr.Free();
+                KeepPinned(ref weightPointerARBPin, pointer_ptr);
             }
         }
         

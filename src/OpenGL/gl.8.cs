@@ -7,6 +7,7 @@ namespace OpenGL
     {
         private static GCHandle indexPointerPin;
         private static GCHandle indexPointerEXTPin;
+        private static GCHandle indexPointerListIBMPin;
         private static GCHandle instrumentsBufferPin;
         private static GCHandle interleavedArraysPin;
 
@@ -1236,7 +1237,7 @@ namespace OpenGL
             }
             finally
             {
-                pointerHandle.Free();
+                KeepPinned(ref indexPointerListIBMPin, pointerHandle);
             }
         }
         

@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.CompilerServices;
 using GLSharp;
 using OpenGL;
 using Xunit;
@@ -45,6 +46,40 @@ namespace ReciPro.Tests
 					for (int i = 0; i < 16; i++)
 						Assert.Equal(m[i], read[i], 5);
 				}
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private static void SetGreenQuadArrays()
+		{
+			gl.EnableClientState(0x8074); // VERTEX_ARRAY
+			gl.EnableClientState(0x8076); // COLOR_ARRAY
+			gl.VertexPointer(2, 0x1406, 0, new float[] { -1, -1, 1, -1, 1, 1, -1, 1 }); // FLOAT
+			gl.ColorPointer(3, 0x1406, 0, new float[] { 0, 1, 0, 0, 1, 0, 0, 1, 0, 0, 1, 0 });
+		}
+
+		[Fact]
+		public void Bindings_ClientArraysDrawAfterTheCallsThatSetThem()
+		{
+			using (new GLForm())
+			{
+				byte[] green = { 0, 255, 0, 255 };
+				SetGreenQuadArrays();
+				// Nothing else holds the arrays, so the collector may free and reuse their memory.
+				GC.Collect();
+				float[][] reuse = new float[200000][];
+				for (int i = 0; i < reuse.Length; i++)
+					reuse[i] = new float[] { 1, 0, 0, 1, 0, 0, 1, 0, 0, 1, 0, 0 };
+
+				GLForm.Clear();
+				gl.DrawArrays(gl.GL_QUADS, 0, 4);
+				Assert.Equal(green, GLForm.Pixel(32, 32));
+
+				GLForm.Clear();
+				gl.MultiDrawElements(gl.GL_TRIANGLES, new[] { 3, 3 }, 0x1405, new object[] { new uint[] { 0, 1, 2 }, new uint[] { 0, 2, 3 } }, 2); // UNSIGNED_INT
+				Assert.Equal(green, GLForm.Pixel(10, 50));
+				Assert.Equal(green, GLForm.Pixel(50, 10));
+				GC.KeepAlive(reuse);
 			}
 		}
 
