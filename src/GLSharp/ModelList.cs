@@ -93,8 +93,7 @@ namespace GLSharp
         {
             Array.Resize<Model>(ref models, models.Length + 1);
             models[models.Length - 1] = model;
-            // autoSetParent is on only for lists made by Model's constructor; lists made through
-            // Clone leave Parent unchanged.
+            // autoSetParent is on for a model's children list, and a clone of a list keeps it.
             if (autoSetParent) model.Parent = parent;
         }
         /// <summary>
@@ -408,6 +407,7 @@ namespace GLSharp
         public object Clone(Model parent)
         {
             ModelList m = new ModelList(parent, this.models);
+            m.autoSetParent = autoSetParent;
             return m;
         }
 
@@ -422,6 +422,7 @@ namespace GLSharp
             if (itemsClone)
             {
                 ModelList m = new ModelList(parent);
+                m.autoSetParent = autoSetParent;
                 m.models = new Model[models.Length];
                 for (int i = 0; i < models.Length; i++)
                 {

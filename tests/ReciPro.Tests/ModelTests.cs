@@ -43,6 +43,14 @@ namespace ReciPro.Tests
 			Assert.Empty(a.Children);
 			Assert.Same(root, b.Parent);
 			Assert.Equal(1, b.GetDepth());
+
+			// A clone's children list parents what is added to it, with or without copied children.
+			foreach (Model copy in new[] { (Model)root.Clone(), (Model)root.Clone(true) })
+			{
+				SceneModel c = M("c");
+				copy.Children.Add(c);
+				Assert.Same(copy, c.Parent);
+			}
 		}
 
 		[Fact]
