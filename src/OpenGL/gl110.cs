@@ -7,10 +7,7 @@ namespace OpenGL
 	public static partial class gl
 	{
         // Client-side attribute arrays stay pinned until the same index is given a new array.
-        private static readonly Dictionary<UInt32, GCHandle> attribIPointerEXTPins = new Dictionary<UInt32, GCHandle>();
         private static readonly Dictionary<UInt32, GCHandle> attribPointerPins = new Dictionary<UInt32, GCHandle>();
-        private static readonly Dictionary<UInt32, GCHandle> attribPointerARBPins = new Dictionary<UInt32, GCHandle>();
-        private static readonly Dictionary<UInt32, GCHandle> attribPointerNVPins = new Dictionary<UInt32, GCHandle>();
 
         private static void KeepPinned(Dictionary<UInt32, GCHandle> pins, UInt32 index, GCHandle handle)
         {
@@ -1787,6 +1784,8 @@ namespace OpenGL
 
         #region void VertexAttribIPointerEXT(UInt32 index, Int32 size, Int32 type, Int32 stride, object pointer)
 #if INCLUDE_EXT_gpu_shader4
+        private static readonly Dictionary<UInt32, GCHandle> attribIPointerEXTPins = new Dictionary<UInt32, GCHandle>();
+
         public static void VertexAttribIPointerEXT(UInt32 index, Int32 size, Int32 type, Int32 stride, object pointer)
         {
             GCHandle pointer_ptr = GCHandle.Alloc(pointer, GCHandleType.Pinned);
@@ -1833,6 +1832,8 @@ namespace OpenGL
 
         #region void VertexAttribPointerARB(UInt32 index, Int32 size, Int32 type, Boolean normalized, Int32 stride, object pointer)
 #if INCLUDE_ARB_vertex_program
+        private static readonly Dictionary<UInt32, GCHandle> attribPointerARBPins = new Dictionary<UInt32, GCHandle>();
+
         public static void VertexAttribPointerARB(UInt32 index, Int32 size, Int32 type, Boolean normalized, Int32 stride, IntPtr pointer)
         {
             Delegates.glVertexAttribPointerARB(index, size, type, normalized, stride, pointer);
@@ -1857,6 +1858,8 @@ namespace OpenGL
 
         #region void VertexAttribPointerNV(UInt32 index, Int32 fsize, Int32 type, Int32 stride, object pointer)
 #if INCLUDE_NV_vertex_program
+        private static readonly Dictionary<UInt32, GCHandle> attribPointerNVPins = new Dictionary<UInt32, GCHandle>();
+
         public static void VertexAttribPointerNV(UInt32 index, Int32 fsize, Int32 type, Int32 stride, object pointer)
         {
             GCHandle pointer_ptr = GCHandle.Alloc(pointer, GCHandleType.Pinned);
