@@ -540,9 +540,7 @@ namespace OpenGL
             }
             finally
             {
-                if (texCoordPointerHandle.IsAllocated)
-                    texCoordPointerHandle.Free();
-                texCoordPointerHandle = pointerh;
+                KeepPinned(ref texCoordPointerHandle, pointerh);
             }
         }
 
@@ -582,9 +580,7 @@ namespace OpenGL
             }
             finally
             {
-                if (texCoordPointerEXTHandle.IsAllocated)
-                    texCoordPointerEXTHandle.Free();
-                texCoordPointerEXTHandle = pointerh;
+                KeepPinned(ref texCoordPointerEXTHandle, pointerh);
             }
         }
 
@@ -605,9 +601,7 @@ namespace OpenGL
             }
             finally
             {
-                if (texCoordPointerListIBMHandle.IsAllocated)
-                    texCoordPointerListIBMHandle.Free();
-                texCoordPointerListIBMHandle = pointerh;
+                KeepPinned(ref texCoordPointerListIBMHandle, pointerh);
             }
         }
 

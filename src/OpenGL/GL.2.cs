@@ -598,6 +598,7 @@ namespace OpenGL
 		private static System.Runtime.InteropServices.GCHandle colorPointerEXTPin;
 		private static System.Runtime.InteropServices.GCHandle colorPointerListIBMPin;
 		
+		// Keeps an array pinned while native code holds its address, releasing the pin it replaces.
 		private static void KeepPinned (ref System.Runtime.InteropServices.GCHandle held, System.Runtime.InteropServices.GCHandle next) {
 			if (held.IsAllocated) held.Free();
 			held = next;

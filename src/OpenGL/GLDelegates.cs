@@ -303,9 +303,7 @@ namespace OpenGL
                 pinned_pointer.Free();
                 throw;
             }
-            if (pinned_replacement_code_pointer.IsAllocated)
-                pinned_replacement_code_pointer.Free();
-            pinned_replacement_code_pointer = pinned_pointer;
+            KeepPinned(ref pinned_replacement_code_pointer, pinned_pointer);
         }
 
         #endregion

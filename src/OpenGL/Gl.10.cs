@@ -358,11 +358,7 @@ namespace OpenGL
 				handle.Free();
 				throw;
 			}
-			if (normalPointerHandle.IsAllocated)
-			{
-				normalPointerHandle.Free();
-			}
-			normalPointerHandle = handle;
+			KeepPinned(ref normalPointerHandle, handle);
 		}
 
 		public static void NormalPointer(int type, int stride, nint pointer)
@@ -386,11 +382,7 @@ namespace OpenGL
 				handle.Free();
 				throw;
 			}
-			if (normalPointerHandle.IsAllocated)
-			{
-				normalPointerHandle.Free();
-			}
-			normalPointerHandle = handle;
+			KeepPinned(ref normalPointerHandle, handle);
 		}
 
 		public static void NormalPointerEXT(int type, int stride, int count, nint pointer)

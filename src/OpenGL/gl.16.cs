@@ -1052,13 +1052,7 @@ namespace OpenGL
 				pin_addr.Free();
 				throw;
 			}
-			lock (variantPointerPins)
-			{
-				GCHandle old_pin;
-				if (variantPointerPins.TryGetValue(id, out old_pin))
-					old_pin.Free();
-				variantPointerPins[id] = pin_addr;
-			}
+			KeepPinned(variantPointerPins, id, pin_addr);
 		}
 
 		/// <summary>

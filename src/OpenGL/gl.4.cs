@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Runtime.InteropServices;
 
 namespace OpenGL
@@ -9,26 +8,16 @@ namespace OpenGL
     /// </summary>
     public static partial class gl
     {
-        /// <summary>
-        /// Pins kept alive for pointers that native code stores and reads after the call returns.
-        /// </summary>
-        private static readonly Dictionary<string, GCHandle> pinnedPointerHandles = new Dictionary<string, GCHandle>();
-
-        /// <summary>
-        /// Keeps the given pin for the named pointer and releases the one it replaces.
-        /// </summary>
-        private static void KeepPinnedPointer(string key, GCHandle handle)
-        {
-            lock (pinnedPointerHandles)
-            {
-                GCHandle previous;
-                if (pinnedPointerHandles.TryGetValue(key, out previous))
-                {
-                    previous.Free();
-                }
-                pinnedPointerHandles[key] = handle;
-            }
-        }
+        // Arrays whose addresses native code keeps and uses after the call, pinned until the next call.
+        private static GCHandle edgeFlagPointerPin;
+        private static GCHandle edgeFlagPointerEXTPin;
+        private static GCHandle edgeFlagPointerListIBMPin;
+        private static GCHandle elementPointerAPPLEPin;
+        private static GCHandle elementPointerATIPin;
+        private static GCHandle feedbackBufferPin;
+        private static GCHandle fogCoordPointerPin;
+        private static GCHandle fogCoordPointerEXTPin;
+        private static GCHandle fogCoordPointerListIBMPin;
 
         /// <summary>
         /// glDisableClientState.
@@ -498,7 +487,7 @@ namespace OpenGL
             finally
             {
                 // The pin from an earlier call is released here and this one is kept.
-                KeepPinnedPointer("EdgeFlagPointer", pointerHandle);
+                KeepPinned(ref edgeFlagPointerPin, pointerHandle);
             }
         }
         /// <summary>
@@ -529,7 +518,7 @@ namespace OpenGL
             finally
             {
                 // The pin is kept on every exit path.
-                KeepPinnedPointer("EdgeFlagPointerEXT", pointerHandle);
+                KeepPinned(ref edgeFlagPointerEXTPin, pointerHandle);
             }
         }
         /// <summary>
@@ -570,7 +559,7 @@ namespace OpenGL
             }
             finally
             {
-                KeepPinnedPointer("EdgeFlagPointerListIBM", pointerHandle);
+                KeepPinned(ref edgeFlagPointerListIBMPin, pointerHandle);
             }
         }
         
@@ -628,7 +617,7 @@ namespace OpenGL
             }
             finally
             {
-                KeepPinnedPointer("ElementPointerAPPLE", pointerHandle);
+                KeepPinned(ref elementPointerAPPLEPin, pointerHandle);
             }
         }
         
@@ -648,7 +637,7 @@ namespace OpenGL
             }
             finally
             {
-                KeepPinnedPointer("ElementPointerATI", pointerHandle);
+                KeepPinned(ref elementPointerATIPin, pointerHandle);
             }
         }
         /// <summary>
@@ -1039,7 +1028,7 @@ namespace OpenGL
             finally
             {
                 // The handle is kept even if the native call throws.
-                KeepPinnedPointer("FeedbackBuffer", bufferHandle);
+                KeepPinned(ref feedbackBufferPin, bufferHandle);
             }
         }
         /// <summary>
@@ -1413,7 +1402,7 @@ namespace OpenGL
             }
             finally
             {
-                KeepPinnedPointer("FogCoordPointer", pointerHandle);
+                KeepPinned(ref fogCoordPointerPin, pointerHandle);
             }
         }
         /// <summary>
@@ -1443,7 +1432,7 @@ namespace OpenGL
             }
             finally
             {
-                KeepPinnedPointer("FogCoordPointerEXT", pointerHandle);
+                KeepPinned(ref fogCoordPointerEXTPin, pointerHandle);
             }
         }
         /// <summary>
@@ -1488,7 +1477,7 @@ namespace OpenGL
             }
             finally
             {
-                KeepPinnedPointer("FogCoordPointerListIBM", pointerHandle);
+                KeepPinned(ref fogCoordPointerListIBMPin, pointerHandle);
             }
         }
         

@@ -905,11 +905,7 @@ namespace OpenGL
 				gChandle.Free();
 				throw;
 			}
-			if (_binormalPointerHandle.IsAllocated)
-			{
-				_binormalPointerHandle.Free();
-			}
-			_binormalPointerHandle = gChandle;
+			KeepPinned(ref _binormalPointerHandle, gChandle);
 		}
 
 		public static void BinormalPointerEXT(int type, int stride, IntPtr pointer)
