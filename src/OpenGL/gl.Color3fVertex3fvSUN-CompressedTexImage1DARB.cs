@@ -17,7 +17,7 @@ namespace OpenGL
 				try { 
 					// Both addresses stay valid only while their handles are held, and both
 					// handles are held until this call returns.
-					Delegates.glColor3fVertex3fvSUN((IntPtr)c_ptr.AddrOfPinnedObject(), (IntPtr)v_ptr.AddrOfPinnedObject());
+					Delegates.glColor3fVertex3fvSUN(c_ptr.AddrOfPinnedObject(), v_ptr.AddrOfPinnedObject());
 				} finally { 
 					// The IsAllocated check keeps Free from running on a handle that was never set
 					// up.
@@ -37,7 +37,7 @@ namespace OpenGL
 		public static void Color3fVertex3fvSUN (Single[] c, IntPtr v) {
 			System.Runtime.InteropServices.GCHandle c_ptr = System.Runtime.InteropServices.GCHandle.Alloc(c, System.Runtime.InteropServices.GCHandleType.Pinned);
 			try {
-				Delegates.glColor3fVertex3fvSUN((IntPtr)c_ptr.AddrOfPinnedObject(), (IntPtr)v);
+				Delegates.glColor3fVertex3fvSUN(c_ptr.AddrOfPinnedObject(), (IntPtr)v);
 			} finally { 
 				if (c_ptr.IsAllocated) c_ptr.Free();
 			}
@@ -57,7 +57,7 @@ namespace OpenGL
 			// type used in this file is blittable.
 			System.Runtime.InteropServices.GCHandle v_ptr = System.Runtime.InteropServices.GCHandle.Alloc(v, System.Runtime.InteropServices.GCHandleType.Pinned);
 			try {
-				Delegates.glColor3hvNV((IntPtr)v_ptr.AddrOfPinnedObject());
+				Delegates.glColor3hvNV(v_ptr.AddrOfPinnedObject());
 			} finally { 
 				if (v_ptr.IsAllocated) v_ptr.Free();
 			}
@@ -83,7 +83,7 @@ namespace OpenGL
 		public static void Color3iv (Int32[] v) {
 			System.Runtime.InteropServices.GCHandle v_ptr = System.Runtime.InteropServices.GCHandle.Alloc(v, System.Runtime.InteropServices.GCHandleType.Pinned);
 			try {
-				Delegates.glColor3iv((IntPtr)v_ptr.AddrOfPinnedObject());
+				Delegates.glColor3iv(v_ptr.AddrOfPinnedObject());
 			} finally { 
 				if (v_ptr.IsAllocated) v_ptr.Free();
 			}
@@ -101,7 +101,7 @@ namespace OpenGL
 		public static void Color3sv (Int16[] v) {
 			System.Runtime.InteropServices.GCHandle v_ptr = System.Runtime.InteropServices.GCHandle.Alloc(v, System.Runtime.InteropServices.GCHandleType.Pinned);
 			try {
-				Delegates.glColor3sv((IntPtr)v_ptr.AddrOfPinnedObject());
+				Delegates.glColor3sv(v_ptr.AddrOfPinnedObject());
 			} finally { 
 				if (v_ptr.IsAllocated) v_ptr.Free();
 			}
@@ -119,7 +119,7 @@ namespace OpenGL
 		public static void Color3ubv (Byte[] v) {
 			System.Runtime.InteropServices.GCHandle v_ptr = System.Runtime.InteropServices.GCHandle.Alloc(v, System.Runtime.InteropServices.GCHandleType.Pinned);
 			try {
-				Delegates.glColor3ubv((IntPtr)v_ptr.AddrOfPinnedObject());
+				Delegates.glColor3ubv(v_ptr.AddrOfPinnedObject());
 			} finally { 
 				if (v_ptr.IsAllocated) v_ptr.Free();
 			}
@@ -137,7 +137,7 @@ namespace OpenGL
 		public static void Color3uiv (UInt32[] v) {
 			System.Runtime.InteropServices.GCHandle v_ptr = System.Runtime.InteropServices.GCHandle.Alloc(v, System.Runtime.InteropServices.GCHandleType.Pinned);
 			try {
-				Delegates.glColor3uiv((IntPtr)v_ptr.AddrOfPinnedObject());
+				Delegates.glColor3uiv(v_ptr.AddrOfPinnedObject());
 			} finally { 
 				if (v_ptr.IsAllocated) v_ptr.Free();
 			}
@@ -155,7 +155,7 @@ namespace OpenGL
 		public static void Color3usv (Int16[] v) {
 			System.Runtime.InteropServices.GCHandle v_ptr = System.Runtime.InteropServices.GCHandle.Alloc(v, System.Runtime.InteropServices.GCHandleType.Pinned);
 			try {
-				Delegates.glColor3usv((IntPtr)v_ptr.AddrOfPinnedObject());
+				Delegates.glColor3usv(v_ptr.AddrOfPinnedObject());
 			} finally { 
 				if (v_ptr.IsAllocated) v_ptr.Free();
 			}
@@ -173,7 +173,7 @@ namespace OpenGL
 		public static void Color4bv (Byte[] v) {
 			System.Runtime.InteropServices.GCHandle v_ptr = System.Runtime.InteropServices.GCHandle.Alloc(v, System.Runtime.InteropServices.GCHandleType.Pinned);
 			try {
-				Delegates.glColor4bv((IntPtr)v_ptr.AddrOfPinnedObject());
+				Delegates.glColor4bv(v_ptr.AddrOfPinnedObject());
 			} finally { 
 				if (v_ptr.IsAllocated) v_ptr.Free();
 			}
@@ -191,7 +191,7 @@ namespace OpenGL
 		public static void Color4dv (Double[] v) {
 			System.Runtime.InteropServices.GCHandle v_ptr = System.Runtime.InteropServices.GCHandle.Alloc(v, System.Runtime.InteropServices.GCHandleType.Pinned);
 			try {
-				Delegates.glColor4dv((IntPtr)v_ptr.AddrOfPinnedObject());
+				Delegates.glColor4dv(v_ptr.AddrOfPinnedObject());
 			} finally { 
 				if (v_ptr.IsAllocated) v_ptr.Free();
 			}
@@ -214,7 +214,7 @@ namespace OpenGL
 		public static void Color4fNormal3fVertex3fvSUN (Single[] c, IntPtr n, IntPtr v) {
 			System.Runtime.InteropServices.GCHandle c_ptr = System.Runtime.InteropServices.GCHandle.Alloc(c, System.Runtime.InteropServices.GCHandleType.Pinned);
 			try {
-				Delegates.glColor4fNormal3fVertex3fvSUN((IntPtr)c_ptr.AddrOfPinnedObject(), n, v);
+				Delegates.glColor4fNormal3fVertex3fvSUN(c_ptr.AddrOfPinnedObject(), n, v);
 			} finally { 
 				if (c_ptr.IsAllocated) c_ptr.Free();
 			}
@@ -229,7 +229,7 @@ namespace OpenGL
 			try {
 				System.Runtime.InteropServices.GCHandle v_ptr = System.Runtime.InteropServices.GCHandle.Alloc(v, System.Runtime.InteropServices.GCHandleType.Pinned);
 				try { 
-					Delegates.glColor4fNormal3fVertex3fvSUN((IntPtr)c_ptr.AddrOfPinnedObject(), n, v_ptr.AddrOfPinnedObject());
+					Delegates.glColor4fNormal3fVertex3fvSUN(c_ptr.AddrOfPinnedObject(), n, v_ptr.AddrOfPinnedObject());
 				} finally { 
 					if (v_ptr.IsAllocated) v_ptr.Free();
 				}
@@ -245,7 +245,7 @@ namespace OpenGL
 		public static void Color4fNormal3fVertex3fvSUN (IntPtr c, Single[] n, IntPtr v) {
 			System.Runtime.InteropServices.GCHandle n_ptr = System.Runtime.InteropServices.GCHandle.Alloc(n, System.Runtime.InteropServices.GCHandleType.Pinned);
 			try {
-				Delegates.glColor4fNormal3fVertex3fvSUN(c, (IntPtr)n_ptr.AddrOfPinnedObject(), v);
+				Delegates.glColor4fNormal3fVertex3fvSUN(c, n_ptr.AddrOfPinnedObject(), v);
 			} finally { 
 				if (n_ptr.IsAllocated) n_ptr.Free();
 			}
@@ -256,7 +256,7 @@ namespace OpenGL
 			try {
 				System.Runtime.InteropServices.GCHandle v_ptr = System.Runtime.InteropServices.GCHandle.Alloc(v, System.Runtime.InteropServices.GCHandleType.Pinned);
 				try { 
-					Delegates.glColor4fNormal3fVertex3fvSUN(c, (IntPtr)n_ptr.AddrOfPinnedObject(), v_ptr.AddrOfPinnedObject());
+					Delegates.glColor4fNormal3fVertex3fvSUN(c, n_ptr.AddrOfPinnedObject(), v_ptr.AddrOfPinnedObject());
 				} finally { 
 					if (v_ptr.IsAllocated) v_ptr.Free();
 				}
@@ -268,7 +268,7 @@ namespace OpenGL
 		public static void Color4fNormal3fVertex3fvSUN (IntPtr c, IntPtr n, Single[] v) {
 			System.Runtime.InteropServices.GCHandle v_ptr = System.Runtime.InteropServices.GCHandle.Alloc(v, System.Runtime.InteropServices.GCHandleType.Pinned);
 			try {
-				Delegates.glColor4fNormal3fVertex3fvSUN(c, n, (IntPtr)v_ptr.AddrOfPinnedObject());
+				Delegates.glColor4fNormal3fVertex3fvSUN(c, n, v_ptr.AddrOfPinnedObject());
 			} finally { 
 				if (v_ptr.IsAllocated) v_ptr.Free();
 			}
@@ -286,7 +286,7 @@ namespace OpenGL
 				try { 
 					System.Runtime.InteropServices.GCHandle v_ptr = System.Runtime.InteropServices.GCHandle.Alloc(v, System.Runtime.InteropServices.GCHandleType.Pinned);
 					try { 
-						Delegates.glColor4fNormal3fVertex3fvSUN((IntPtr)c_ptr.AddrOfPinnedObject(), (IntPtr)n_ptr.AddrOfPinnedObject(), (IntPtr)v_ptr.AddrOfPinnedObject());
+						Delegates.glColor4fNormal3fVertex3fvSUN(c_ptr.AddrOfPinnedObject(), n_ptr.AddrOfPinnedObject(), v_ptr.AddrOfPinnedObject());
 					} finally { 
 						if (v_ptr.IsAllocated) v_ptr.Free();
 					}
@@ -306,7 +306,7 @@ namespace OpenGL
 			try {
 				System.Runtime.InteropServices.GCHandle n_ptr = System.Runtime.InteropServices.GCHandle.Alloc(n, System.Runtime.InteropServices.GCHandleType.Pinned);
 				try { 
-					Delegates.glColor4fNormal3fVertex3fvSUN((IntPtr)c_ptr.AddrOfPinnedObject(), (IntPtr)n_ptr.AddrOfPinnedObject(), v);
+					Delegates.glColor4fNormal3fVertex3fvSUN(c_ptr.AddrOfPinnedObject(), n_ptr.AddrOfPinnedObject(), v);
 				} finally { 
 					if (n_ptr.IsAllocated) n_ptr.Free();
 				}
@@ -330,7 +330,7 @@ namespace OpenGL
 		public static void Color4hvNV (Int16[] v) {
 			System.Runtime.InteropServices.GCHandle v_ptr = System.Runtime.InteropServices.GCHandle.Alloc(v, System.Runtime.InteropServices.GCHandleType.Pinned);
 			try {
-				Delegates.glColor4hvNV((IntPtr)v_ptr.AddrOfPinnedObject());
+				Delegates.glColor4hvNV(v_ptr.AddrOfPinnedObject());
 			} finally { 
 				if (v_ptr.IsAllocated) v_ptr.Free();
 			}
@@ -348,7 +348,7 @@ namespace OpenGL
 		public static void Color4iv (Int32[] v) {
 			System.Runtime.InteropServices.GCHandle v_ptr = System.Runtime.InteropServices.GCHandle.Alloc(v, System.Runtime.InteropServices.GCHandleType.Pinned);
 			try {
-				Delegates.glColor4iv((IntPtr)v_ptr.AddrOfPinnedObject());
+				Delegates.glColor4iv(v_ptr.AddrOfPinnedObject());
 			} finally { 
 				if (v_ptr.IsAllocated) v_ptr.Free();
 			}
@@ -366,7 +366,7 @@ namespace OpenGL
 		public static void Color4sv (Int16[] v) {
 			System.Runtime.InteropServices.GCHandle v_ptr = System.Runtime.InteropServices.GCHandle.Alloc(v, System.Runtime.InteropServices.GCHandleType.Pinned);
 			try {
-				Delegates.glColor4sv((IntPtr)v_ptr.AddrOfPinnedObject());
+				Delegates.glColor4sv(v_ptr.AddrOfPinnedObject());
 			} finally { 
 				if (v_ptr.IsAllocated) v_ptr.Free();
 			}
@@ -384,7 +384,7 @@ namespace OpenGL
 		public static void Color4ubv (Byte[] v) {
 			System.Runtime.InteropServices.GCHandle v_ptr = System.Runtime.InteropServices.GCHandle.Alloc(v, System.Runtime.InteropServices.GCHandleType.Pinned);
 			try {
-				Delegates.glColor4ubv((IntPtr)v_ptr.AddrOfPinnedObject());
+				Delegates.glColor4ubv(v_ptr.AddrOfPinnedObject());
 			} finally { 
 				if (v_ptr.IsAllocated) v_ptr.Free();
 			}
@@ -402,7 +402,7 @@ namespace OpenGL
 		public static void Color4ubVertex2fvSUN (Byte[] c, IntPtr v) {
 			System.Runtime.InteropServices.GCHandle c_ptr = System.Runtime.InteropServices.GCHandle.Alloc(c, System.Runtime.InteropServices.GCHandleType.Pinned);
 			try {
-				Delegates.glColor4ubVertex2fvSUN((IntPtr)c_ptr.AddrOfPinnedObject(), v);
+				Delegates.glColor4ubVertex2fvSUN(c_ptr.AddrOfPinnedObject(), v);
 			} finally { 
 				if (c_ptr.IsAllocated) c_ptr.Free();
 			}
@@ -417,7 +417,7 @@ namespace OpenGL
 			try {
 				System.Runtime.InteropServices.GCHandle v_ptr = System.Runtime.InteropServices.GCHandle.Alloc(v, System.Runtime.InteropServices.GCHandleType.Pinned);
 				try { 
-					Delegates.glColor4ubVertex2fvSUN((IntPtr)c_ptr.AddrOfPinnedObject(), v_ptr.AddrOfPinnedObject());
+					Delegates.glColor4ubVertex2fvSUN(c_ptr.AddrOfPinnedObject(), v_ptr.AddrOfPinnedObject());
 				} finally { 
 					if (v_ptr.IsAllocated) v_ptr.Free();
 				}
@@ -436,7 +436,7 @@ namespace OpenGL
 		public static void Color4ubVertex2fvSUN (IntPtr c, Single[] v) {
 			System.Runtime.InteropServices.GCHandle v_ptr = System.Runtime.InteropServices.GCHandle.Alloc(v, System.Runtime.InteropServices.GCHandleType.Pinned);
 			try {
-				Delegates.glColor4ubVertex2fvSUN(c, (IntPtr)v_ptr.AddrOfPinnedObject());
+				Delegates.glColor4ubVertex2fvSUN(c, v_ptr.AddrOfPinnedObject());
 			} finally { 
 				if (v_ptr.IsAllocated) v_ptr.Free();
 			}
@@ -450,7 +450,7 @@ namespace OpenGL
 		public static void Color4ubVertex3fvSUN (Byte[] c, IntPtr v) {
 			System.Runtime.InteropServices.GCHandle c_ptr = System.Runtime.InteropServices.GCHandle.Alloc(c, System.Runtime.InteropServices.GCHandleType.Pinned);
 			try {
-				Delegates.glColor4ubVertex3fvSUN((IntPtr)c_ptr.AddrOfPinnedObject(), v);
+				Delegates.glColor4ubVertex3fvSUN(c_ptr.AddrOfPinnedObject(), v);
 			} finally { 
 				if (c_ptr.IsAllocated) c_ptr.Free();
 			}
@@ -465,7 +465,7 @@ namespace OpenGL
 			try {
 				System.Runtime.InteropServices.GCHandle v_ptr = System.Runtime.InteropServices.GCHandle.Alloc(v, System.Runtime.InteropServices.GCHandleType.Pinned);
 				try { 
-					Delegates.glColor4ubVertex3fvSUN((IntPtr)c_ptr.AddrOfPinnedObject(), v_ptr.AddrOfPinnedObject());
+					Delegates.glColor4ubVertex3fvSUN(c_ptr.AddrOfPinnedObject(), v_ptr.AddrOfPinnedObject());
 				} finally { 
 					if (v_ptr.IsAllocated) v_ptr.Free();
 				}
@@ -481,7 +481,7 @@ namespace OpenGL
 		public static void Color4ubVertex3fvSUN (IntPtr c, Single[] v) {
 			System.Runtime.InteropServices.GCHandle v_ptr = System.Runtime.InteropServices.GCHandle.Alloc(v, System.Runtime.InteropServices.GCHandleType.Pinned);
 			try {
-				Delegates.glColor4ubVertex3fvSUN(c, (IntPtr)v_ptr.AddrOfPinnedObject());
+				Delegates.glColor4ubVertex3fvSUN(c, v_ptr.AddrOfPinnedObject());
 			} finally { 
 				if (v_ptr.IsAllocated) v_ptr.Free();
 			}
@@ -495,7 +495,7 @@ namespace OpenGL
 		public static void Color4uiv (UInt32[] v) {
 			System.Runtime.InteropServices.GCHandle v_ptr = System.Runtime.InteropServices.GCHandle.Alloc(v, System.Runtime.InteropServices.GCHandleType.Pinned);
 			try {
-				Delegates.glColor4uiv((IntPtr)v_ptr.AddrOfPinnedObject());
+				Delegates.glColor4uiv(v_ptr.AddrOfPinnedObject());
 			} finally { 
 				if (v_ptr.IsAllocated) v_ptr.Free();
 			}
@@ -517,7 +517,7 @@ namespace OpenGL
 		public static void Color4usv (Int16[] v) {
 			System.Runtime.InteropServices.GCHandle v_ptr = System.Runtime.InteropServices.GCHandle.Alloc(v, System.Runtime.InteropServices.GCHandleType.Pinned);
 			try {
-				Delegates.glColor4usv((IntPtr)v_ptr.AddrOfPinnedObject());
+				Delegates.glColor4usv(v_ptr.AddrOfPinnedObject());
 			} finally { 
 				if (v_ptr.IsAllocated) v_ptr.Free();
 			}
@@ -531,7 +531,7 @@ namespace OpenGL
 		public static void Color4fv (Single[] v) {
 			System.Runtime.InteropServices.GCHandle v_ptr = System.Runtime.InteropServices.GCHandle.Alloc(v, System.Runtime.InteropServices.GCHandleType.Pinned);
 			try {
-				Delegates.glColor4fv((IntPtr)v_ptr.AddrOfPinnedObject());
+				Delegates.glColor4fv(v_ptr.AddrOfPinnedObject());
 			} finally { 
 				if (v_ptr.IsAllocated) v_ptr.Free();
 			}
@@ -613,7 +613,7 @@ namespace OpenGL
 		public static void ColorPointer (Int32 size, Int32 type, Int32 stride, object pointer) {
 			System.Runtime.InteropServices.GCHandle pointer_ptr = System.Runtime.InteropServices.GCHandle.Alloc(pointer, System.Runtime.InteropServices.GCHandleType.Pinned);
 			try {
-				Delegates.glColorPointer(size, type, stride, (IntPtr)pointer_ptr.AddrOfPinnedObject());
+				Delegates.glColorPointer(size, type, stride, pointer_ptr.AddrOfPinnedObject());
 				KeepPinned(ref colorPointerPin, pointer_ptr);
 			} catch { 
 				if (pointer_ptr.IsAllocated) pointer_ptr.Free();
@@ -633,7 +633,7 @@ namespace OpenGL
 		public static void ColorPointerEXT (Int32 size, Int32 type, Int32 stride, Int32 count, object pointer) {
 			System.Runtime.InteropServices.GCHandle pointer_ptr = System.Runtime.InteropServices.GCHandle.Alloc(pointer, System.Runtime.InteropServices.GCHandleType.Pinned);
 			try {
-				Delegates.glColorPointerEXT(size, type, stride, count, (IntPtr)pointer_ptr.AddrOfPinnedObject());
+				Delegates.glColorPointerEXT(size, type, stride, count, pointer_ptr.AddrOfPinnedObject());
 				KeepPinned(ref colorPointerEXTPin, pointer_ptr);
 			} catch { 
 				if (pointer_ptr.IsAllocated) pointer_ptr.Free();
@@ -652,7 +652,7 @@ namespace OpenGL
 		public static void ColorPointerListIBM (Int32 size, Int32 type, Int32 stride, IntPtr[] pointer, Int32 ptrstride) {
 			System.Runtime.InteropServices.GCHandle pointer_ptr = System.Runtime.InteropServices.GCHandle.Alloc(pointer, System.Runtime.InteropServices.GCHandleType.Pinned);
 			try {
-				Delegates.glColorPointerListIBM(size, type, stride, (IntPtr)pointer_ptr.AddrOfPinnedObject(), ptrstride);
+				Delegates.glColorPointerListIBM(size, type, stride, pointer_ptr.AddrOfPinnedObject(), ptrstride);
 				KeepPinned(ref colorPointerListIBMPin, pointer_ptr);
 			} catch { 
 				if (pointer_ptr.IsAllocated) pointer_ptr.Free();
@@ -671,7 +671,7 @@ namespace OpenGL
 		public static void ColorPointervINTEL (Int32 size, Int32 type, IntPtr[] pointer) {
 			System.Runtime.InteropServices.GCHandle pointer_ptr = System.Runtime.InteropServices.GCHandle.Alloc(pointer, System.Runtime.InteropServices.GCHandleType.Pinned);
 			try {
-				Delegates.glColorPointervINTEL(size, type, (IntPtr)pointer_ptr.AddrOfPinnedObject());
+				Delegates.glColorPointervINTEL(size, type, pointer_ptr.AddrOfPinnedObject());
 			} finally { 
 				if (pointer_ptr.IsAllocated) pointer_ptr.Free();
 			}
@@ -689,7 +689,7 @@ namespace OpenGL
 		public static void ColorSubTable (Int32 target, Int32 start, Int32 count, Int32 format, Int32 type, object data) {
 			System.Runtime.InteropServices.GCHandle data_ptr = System.Runtime.InteropServices.GCHandle.Alloc(data, System.Runtime.InteropServices.GCHandleType.Pinned);
 			try {
-				Delegates.glColorSubTable(target, start, count, format, type, (IntPtr)data_ptr.AddrOfPinnedObject());
+				Delegates.glColorSubTable(target, start, count, format, type, data_ptr.AddrOfPinnedObject());
 			} finally { 
 				if (data_ptr.IsAllocated) data_ptr.Free();
 			}
@@ -702,7 +702,7 @@ namespace OpenGL
 		public static void ColorSubTableEXT (Int32 target, Int32 start, Int32 count, Int32 format, Int32 type, object data) {
 			System.Runtime.InteropServices.GCHandle data_ptr = System.Runtime.InteropServices.GCHandle.Alloc(data, System.Runtime.InteropServices.GCHandleType.Pinned);
 			try {
-				Delegates.glColorSubTableEXT(target, start, count, format, type, (IntPtr)data_ptr.AddrOfPinnedObject());
+				Delegates.glColorSubTableEXT(target, start, count, format, type, data_ptr.AddrOfPinnedObject());
 			} finally { 
 				if (data_ptr.IsAllocated) data_ptr.Free();
 			}
@@ -715,7 +715,7 @@ namespace OpenGL
 		public static void ColorTable (Int32 target, Int32 internalformat, Int32 width, Int32 format, Int32 type, object table) {
 			System.Runtime.InteropServices.GCHandle table_ptr = System.Runtime.InteropServices.GCHandle.Alloc(table, System.Runtime.InteropServices.GCHandleType.Pinned);
 			try {
-				Delegates.glColorTable(target, internalformat, width, format, type, (IntPtr)table_ptr.AddrOfPinnedObject());
+				Delegates.glColorTable(target, internalformat, width, format, type, table_ptr.AddrOfPinnedObject());
 			} finally { 
 				if (table_ptr.IsAllocated) table_ptr.Free();
 			}
@@ -736,7 +736,7 @@ namespace OpenGL
 		public static void ColorTableEXT (Int32 target, Int32 internalFormat, Int32 width, Int32 format, Int32 type, object table) {
 			System.Runtime.InteropServices.GCHandle table_ptr = System.Runtime.InteropServices.GCHandle.Alloc(table, System.Runtime.InteropServices.GCHandleType.Pinned);
 			try {
-				Delegates.glColorTableEXT(target, internalFormat, width, format, type, (IntPtr)table_ptr.AddrOfPinnedObject());
+				Delegates.glColorTableEXT(target, internalFormat, width, format, type, table_ptr.AddrOfPinnedObject());
 			} finally { 
 				if (table_ptr.IsAllocated) table_ptr.Free();
 			}
@@ -819,7 +819,7 @@ namespace OpenGL
 		public static void ColorTableSGI (Int32 target, Int32 internalformat, Int32 width, Int32 format, Int32 type, object table) {
 			System.Runtime.InteropServices.GCHandle table_ptr = System.Runtime.InteropServices.GCHandle.Alloc(table, System.Runtime.InteropServices.GCHandleType.Pinned);
 			try {
-				Delegates.glColorTableSGI(target, internalformat, width, format, type, (IntPtr)table_ptr.AddrOfPinnedObject());
+				Delegates.glColorTableSGI(target, internalformat, width, format, type, table_ptr.AddrOfPinnedObject());
 			} finally { 
 				if (table_ptr.IsAllocated) table_ptr.Free();
 			}
@@ -936,7 +936,7 @@ namespace OpenGL
 		public static void CompressedTexImage1D (Int32 target, Int32 level, Int32 internalformat, Int32 width, Int32 border, Int32 imageSize, object data) {
 			System.Runtime.InteropServices.GCHandle data_ptr = System.Runtime.InteropServices.GCHandle.Alloc(data, System.Runtime.InteropServices.GCHandleType.Pinned);
 			try {
-				Delegates.glCompressedTexImage1D(target, level, internalformat, width, border, imageSize, (IntPtr)data_ptr.AddrOfPinnedObject());
+				Delegates.glCompressedTexImage1D(target, level, internalformat, width, border, imageSize, data_ptr.AddrOfPinnedObject());
 			} finally { 
 				if (data_ptr.IsAllocated) data_ptr.Free();
 			}
@@ -949,7 +949,7 @@ namespace OpenGL
 		public static void CompressedTexImage1DARB (Int32 target, Int32 level, Int32 internalformat, Int32 width, Int32 border, Int32 imageSize, object data) {
 			System.Runtime.InteropServices.GCHandle data_ptr = System.Runtime.InteropServices.GCHandle.Alloc(data, System.Runtime.InteropServices.GCHandleType.Pinned);
 			try {
-				Delegates.glCompressedTexImage1DARB(target, level, internalformat, width, border, imageSize, (IntPtr)data_ptr.AddrOfPinnedObject());
+				Delegates.glCompressedTexImage1DARB(target, level, internalformat, width, border, imageSize, data_ptr.AddrOfPinnedObject());
 			} finally { 
 				if (data_ptr.IsAllocated) data_ptr.Free();
 			}

@@ -22,7 +22,7 @@ namespace OpenGL
             { 
                 // The address is valid only while the handle is held, so the native side must
                 // finish reading before the handle is freed.
-                Delegates.glLightModelfv(pname, (IntPtr)h0.AddrOfPinnedObject());
+                Delegates.glLightModelfv(pname, h0.AddrOfPinnedObject());
             } 
             finally 
             { 
@@ -87,7 +87,7 @@ namespace OpenGL
             { 
                 // The address is taken from the pinned handle, so it stays valid until the finally
                 // block runs.
-                Delegates.glLightModeliv(pname, (IntPtr)h0.AddrOfPinnedObject());
+                Delegates.glLightModeliv(pname, h0.AddrOfPinnedObject());
             } 
             finally 
             { 
@@ -209,7 +209,7 @@ namespace OpenGL
             try 
             { 
                 // The pinned address is valid only inside this try block.
-                Delegates.glListParameterfvSGIX(list, pname, (IntPtr)h0.AddrOfPinnedObject());
+                Delegates.glListParameterfvSGIX(list, pname, h0.AddrOfPinnedObject());
             } 
             finally 
             { 
@@ -262,7 +262,7 @@ namespace OpenGL
             try 
             { 
                 // The pinned address is valid only inside this try block.
-                Delegates.glListParameterivSGIX(list, pname, (IntPtr)h0.AddrOfPinnedObject());
+                Delegates.glListParameterivSGIX(list, pname, h0.AddrOfPinnedObject());
             } 
             finally 
             { 
@@ -313,7 +313,7 @@ namespace OpenGL
             { 
                 // The native side reads 16 values from this address, so a shorter array lets it
                 // read past the end.
-                Delegates.glLoadMatrixd((IntPtr)h0.AddrOfPinnedObject());
+                Delegates.glLoadMatrixd(h0.AddrOfPinnedObject());
             } 
             finally 
             { 
@@ -357,7 +357,7 @@ namespace OpenGL
             try 
             { 
                 // The native side reads 16 values from this address.
-                Delegates.glLoadMatrixf((IntPtr)h0.AddrOfPinnedObject());
+                Delegates.glLoadMatrixf(h0.AddrOfPinnedObject());
             } 
             finally 
             { 
@@ -398,7 +398,7 @@ namespace OpenGL
             { 
                 // len is passed separately from the array, so a len larger than program.Length
                 // reads beyond the pinned bytes.
-                Delegates.glLoadProgramNV(target, id, len, (IntPtr)h0.AddrOfPinnedObject());
+                Delegates.glLoadProgramNV(target, id, len, h0.AddrOfPinnedObject());
             } 
             finally 
             { 
@@ -446,7 +446,7 @@ namespace OpenGL
             try 
             { 
                 // The native side reads 16 values from this address.
-                Delegates.glLoadTransposeMatrixd((IntPtr)h0.AddrOfPinnedObject());
+                Delegates.glLoadTransposeMatrixd(h0.AddrOfPinnedObject());
             } 
             finally 
             { 
@@ -479,7 +479,7 @@ namespace OpenGL
             try 
             { 
                 // The native side reads 16 values from this address.
-                Delegates.glLoadTransposeMatrixdARB((IntPtr)h0.AddrOfPinnedObject());
+                Delegates.glLoadTransposeMatrixdARB(h0.AddrOfPinnedObject());
             } 
             finally 
             { 
@@ -512,7 +512,7 @@ namespace OpenGL
             try 
             { 
                 // The native side reads 16 values from this address.
-                Delegates.glLoadTransposeMatrixf((IntPtr)h0.AddrOfPinnedObject());
+                Delegates.glLoadTransposeMatrixf(h0.AddrOfPinnedObject());
             } 
             finally 
             { 
@@ -545,7 +545,7 @@ namespace OpenGL
             try 
             { 
                 // The native side reads 16 values from this address.
-                Delegates.glLoadTransposeMatrixfARB((IntPtr)h0.AddrOfPinnedObject());
+                Delegates.glLoadTransposeMatrixfARB(h0.AddrOfPinnedObject());
             } 
             finally 
             { 
@@ -597,7 +597,7 @@ namespace OpenGL
             try 
             { 
                 // u1 and u2 give the parameter range mapped onto the control points.
-                Delegates.glMap1d(target, u1, u2, stride, order, (IntPtr)h0.AddrOfPinnedObject());
+                Delegates.glMap1d(target, u1, u2, stride, order, h0.AddrOfPinnedObject());
             } 
             finally 
             { 
@@ -641,7 +641,7 @@ namespace OpenGL
             try 
             { 
                 // u1 and u2 give the parameter range mapped onto the control points.
-                Delegates.glMap1f(target, u1, u2, stride, order, (IntPtr)h0.AddrOfPinnedObject());
+                Delegates.glMap1f(target, u1, u2, stride, order, h0.AddrOfPinnedObject());
             } 
             finally 
             { 
@@ -676,7 +676,7 @@ namespace OpenGL
             { 
                 // Both parameter ranges, u1 to u2 and v1 to v2, are passed along with their
                 // strides and orders.
-                Delegates.glMap2d(target, u1, u2, ustride, uorder, v1, v2, vstride, vorder, (IntPtr)h0.AddrOfPinnedObject());
+                Delegates.glMap2d(target, u1, u2, ustride, uorder, v1, v2, vstride, vorder, h0.AddrOfPinnedObject());
             } 
             finally 
             { 
@@ -701,7 +701,7 @@ namespace OpenGL
             { 
                 // Both parameter ranges, u1 to u2 and v1 to v2, are passed along with their
                 // strides and orders.
-                Delegates.glMap2f(target, u1, u2, ustride, uorder, v1, v2, vstride, vorder, (IntPtr)h0.AddrOfPinnedObject());
+                Delegates.glMap2f(target, u1, u2, ustride, uorder, v1, v2, vstride, vorder, h0.AddrOfPinnedObject());
             } 
             finally 
             { 
@@ -775,7 +775,7 @@ namespace OpenGL
             try 
             { 
                 // ustride, vstride, uorder and vorder describe how the pinned data is laid out.
-                Delegates.glMapControlPointsNV(target, index, type, ustride, vstride, uorder, vorder, packed, (IntPtr)h0.AddrOfPinnedObject());
+                Delegates.glMapControlPointsNV(target, index, type, ustride, vstride, uorder, vorder, packed, h0.AddrOfPinnedObject());
             } 
             finally 
             { 
@@ -896,7 +896,7 @@ namespace OpenGL
             try 
             { 
                 // The pinned address is valid only inside this try block.
-                Delegates.glMapParameterfvNV(target, pname, (IntPtr)h0.AddrOfPinnedObject());
+                Delegates.glMapParameterfvNV(target, pname, h0.AddrOfPinnedObject());
             } 
             finally 
             { 
@@ -933,7 +933,7 @@ namespace OpenGL
             try 
             { 
                 // The pinned address is valid only inside this try block.
-                Delegates.glMapParameterivNV(target, pname, (IntPtr)h0.AddrOfPinnedObject());
+                Delegates.glMapParameterivNV(target, pname, h0.AddrOfPinnedObject());
             } 
             finally 
             { 
@@ -986,7 +986,7 @@ namespace OpenGL
             try 
             { 
                 // face selects front, back or both, and pname decides how many values are read.
-                Delegates.glMaterialfv(face, pname, (IntPtr)h0.AddrOfPinnedObject());
+                Delegates.glMaterialfv(face, pname, h0.AddrOfPinnedObject());
             } 
             finally 
             { 
@@ -1050,7 +1050,7 @@ namespace OpenGL
             try 
             { 
                 // face selects front, back or both, and pname decides how many values are read.
-                Delegates.glMaterialiv(face, pname, (IntPtr)h0.AddrOfPinnedObject());
+                Delegates.glMaterialiv(face, pname, h0.AddrOfPinnedObject());
             } 
             finally 
             { 
@@ -1092,7 +1092,7 @@ namespace OpenGL
             try 
             { 
                 // size, type and stride describe the element layout at the pinned address.
-                Delegates.glMatrixIndexPointerARB(size, type, stride, (IntPtr)h0.AddrOfPinnedObject());
+                Delegates.glMatrixIndexPointerARB(size, type, stride, h0.AddrOfPinnedObject());
             } 
             finally 
             { 
@@ -1127,7 +1127,7 @@ namespace OpenGL
             try 
             { 
                 // The pinned address is valid only inside this try block.
-                Delegates.glMatrixIndexubvARB(size, (IntPtr)h0.AddrOfPinnedObject());
+                Delegates.glMatrixIndexubvARB(size, h0.AddrOfPinnedObject());
             } 
             finally 
             { 
@@ -1150,7 +1150,7 @@ namespace OpenGL
             try 
             { 
                 // The pinned address is valid only inside this try block.
-                Delegates.glMatrixIndexuivARB(size, (IntPtr)h0.AddrOfPinnedObject());
+                Delegates.glMatrixIndexuivARB(size, h0.AddrOfPinnedObject());
             } 
             finally 
             { 
@@ -1194,7 +1194,7 @@ namespace OpenGL
             try 
             { 
                 // The pinned address is valid only inside this try block.
-                Delegates.glMatrixIndexusvARB(size, (IntPtr)h0.AddrOfPinnedObject());
+                Delegates.glMatrixIndexusvARB(size, h0.AddrOfPinnedObject());
             } 
             finally 
             { 
@@ -1271,7 +1271,7 @@ namespace OpenGL
             try 
             { 
                 // count stays a caller-owned pointer and must also hold primcount entries.
-                Delegates.glMultiDrawArrays(mode, (IntPtr)h0.AddrOfPinnedObject(), count, primcount);
+                Delegates.glMultiDrawArrays(mode, h0.AddrOfPinnedObject(), count, primcount);
             } 
             finally 
             { 
@@ -1292,7 +1292,7 @@ namespace OpenGL
             try 
             { 
                 // first stays a caller-owned pointer holding primcount entries.
-                Delegates.glMultiDrawArrays(mode, first, (IntPtr)h0.AddrOfPinnedObject(), primcount);
+                Delegates.glMultiDrawArrays(mode, first, h0.AddrOfPinnedObject(), primcount);
             } 
             finally 
             { 
@@ -1318,7 +1318,7 @@ namespace OpenGL
             { 
                 // primcount is passed separately, so it must not exceed the length of either
                 // array.
-                Delegates.glMultiDrawArrays(mode, (IntPtr)h0.AddrOfPinnedObject(), (IntPtr)h1.AddrOfPinnedObject(), primcount);
+                Delegates.glMultiDrawArrays(mode, h0.AddrOfPinnedObject(), h1.AddrOfPinnedObject(), primcount);
             } 
             finally 
             { 
@@ -1345,7 +1345,7 @@ namespace OpenGL
             try 
             { 
                 // The pinned address is valid only inside this try block.
-                Delegates.glMultiDrawArraysEXT(mode, (IntPtr)h0.AddrOfPinnedObject(), count, primcount);
+                Delegates.glMultiDrawArraysEXT(mode, h0.AddrOfPinnedObject(), count, primcount);
             } 
             finally 
             { 
@@ -1369,7 +1369,7 @@ namespace OpenGL
             try 
             { 
                 // Draw i uses first[i] and count[i].
-                Delegates.glMultiDrawArraysEXT(mode, (IntPtr)h0.AddrOfPinnedObject(), (IntPtr)h1.AddrOfPinnedObject(), primcount);
+                Delegates.glMultiDrawArraysEXT(mode, h0.AddrOfPinnedObject(), h1.AddrOfPinnedObject(), primcount);
             } 
             finally 
             { 
@@ -1403,7 +1403,7 @@ namespace OpenGL
             try 
             { 
                 // The pinned address is valid only inside this try block.
-                Delegates.glMultiDrawArraysEXT(mode, first, (IntPtr)h0.AddrOfPinnedObject(), primcount);
+                Delegates.glMultiDrawArraysEXT(mode, first, h0.AddrOfPinnedObject(), primcount);
             } 
             finally 
             { 
@@ -1427,7 +1427,7 @@ namespace OpenGL
             try 
             { 
                 // The pinned address is valid only inside this try block.
-                Delegates.glMultiDrawElementArrayAPPLE(mode, first, (IntPtr)h0.AddrOfPinnedObject(), primcount);
+                Delegates.glMultiDrawElementArrayAPPLE(mode, first, h0.AddrOfPinnedObject(), primcount);
             } 
             finally 
             { 
@@ -1459,7 +1459,7 @@ namespace OpenGL
             try 
             { 
                 // The pinned address is valid only inside this try block.
-                Delegates.glMultiDrawElementArrayAPPLE(mode, (IntPtr)h0.AddrOfPinnedObject(), count, primcount);
+                Delegates.glMultiDrawElementArrayAPPLE(mode, h0.AddrOfPinnedObject(), count, primcount);
             } 
             finally 
             { 
@@ -1483,7 +1483,7 @@ namespace OpenGL
             try 
             { 
                 // Draw i uses first[i] and count[i].
-                Delegates.glMultiDrawElementArrayAPPLE(mode, (IntPtr)h0.AddrOfPinnedObject(), (IntPtr)h1.AddrOfPinnedObject(), primcount);
+                Delegates.glMultiDrawElementArrayAPPLE(mode, h0.AddrOfPinnedObject(), h1.AddrOfPinnedObject(), primcount);
             } 
             finally 
             { 
@@ -1514,7 +1514,7 @@ namespace OpenGL
                 h0 = GCHandle.Alloc(PinEach(indices, lists), GCHandleType.Pinned);
                 // count is caller-owned and holds primcount entries; type gives the width of each
                 // index.
-                Delegates.glMultiDrawElements(mode, count, type, (IntPtr)h0.AddrOfPinnedObject(), primcount);
+                Delegates.glMultiDrawElements(mode, count, type, h0.AddrOfPinnedObject(), primcount);
             } 
             finally 
             { 
@@ -1542,7 +1542,7 @@ namespace OpenGL
             { 
                 h1 = GCHandle.Alloc(PinEach(indices, lists), GCHandleType.Pinned);
                 // type gives the width of each index read through the pinned index array.
-                Delegates.glMultiDrawElements(mode, (IntPtr)h0.AddrOfPinnedObject(), type, (IntPtr)h1.AddrOfPinnedObject(), primcount);
+                Delegates.glMultiDrawElements(mode, h0.AddrOfPinnedObject(), type, h1.AddrOfPinnedObject(), primcount);
             } 
             finally 
             { 
@@ -1598,7 +1598,7 @@ namespace OpenGL
             try 
             { 
                 // The pinned address is valid only inside this try block.
-                Delegates.glMultiDrawElements(mode, (IntPtr)h0.AddrOfPinnedObject(), type, indices, primcount);
+                Delegates.glMultiDrawElements(mode, h0.AddrOfPinnedObject(), type, indices, primcount);
             } 
             finally 
             { 
@@ -1638,7 +1638,7 @@ namespace OpenGL
             try 
             { 
                 // Draw i reads count[i] indices of the given type from the address in indices[i].
-                Delegates.glMultiDrawElementsEXT(mode, (IntPtr)h0.AddrOfPinnedObject(), type, (IntPtr)h1.AddrOfPinnedObject(), primcount);
+                Delegates.glMultiDrawElementsEXT(mode, h0.AddrOfPinnedObject(), type, h1.AddrOfPinnedObject(), primcount);
             } 
             finally 
             { 
@@ -1663,7 +1663,7 @@ namespace OpenGL
             try 
             { 
                 // count is a caller-owned pointer holding primcount entries.
-                Delegates.glMultiDrawElementsEXT(mode, count, type, (IntPtr)h0.AddrOfPinnedObject(), primcount);
+                Delegates.glMultiDrawElementsEXT(mode, count, type, h0.AddrOfPinnedObject(), primcount);
             } 
             finally 
             { 
@@ -1685,7 +1685,7 @@ namespace OpenGL
             try 
             { 
                 // The pinned address is valid only inside this try block.
-                Delegates.glMultiDrawElementsEXT(mode, (IntPtr)h0.AddrOfPinnedObject(), type, indices, primcount);
+                Delegates.glMultiDrawElementsEXT(mode, h0.AddrOfPinnedObject(), type, indices, primcount);
             } 
             finally 
             { 
@@ -1721,7 +1721,7 @@ namespace OpenGL
             try 
             { 
                 // start and end give the index range passed to the native call.
-                Delegates.glMultiDrawRangeElementArrayAPPLE(mode, start, end, first, (IntPtr)h0.AddrOfPinnedObject(), primcount);
+                Delegates.glMultiDrawRangeElementArrayAPPLE(mode, start, end, first, h0.AddrOfPinnedObject(), primcount);
             } 
             finally 
             { 
@@ -1745,7 +1745,7 @@ namespace OpenGL
             try 
             { 
                 // Draw i uses first[i] and count[i] within the start to end range.
-                Delegates.glMultiDrawRangeElementArrayAPPLE(mode, start, end, (IntPtr)h0.AddrOfPinnedObject(), (IntPtr)h1.AddrOfPinnedObject(), primcount);
+                Delegates.glMultiDrawRangeElementArrayAPPLE(mode, start, end, h0.AddrOfPinnedObject(), h1.AddrOfPinnedObject(), primcount);
             } 
             finally 
             { 
@@ -1768,7 +1768,7 @@ namespace OpenGL
             try 
             { 
                 // The pinned address is valid only inside this try block.
-                Delegates.glMultiDrawRangeElementArrayAPPLE(mode, start, end, (IntPtr)h0.AddrOfPinnedObject(), count, primcount);
+                Delegates.glMultiDrawRangeElementArrayAPPLE(mode, start, end, h0.AddrOfPinnedObject(), count, primcount);
             } 
             finally 
             { 
@@ -1804,7 +1804,7 @@ namespace OpenGL
             try 
             { 
                 // mode and first are caller-owned pointers.
-                Delegates.glMultiModeDrawArraysIBM(mode, first, (IntPtr)h0.AddrOfPinnedObject(), primcount, modestride);
+                Delegates.glMultiModeDrawArraysIBM(mode, first, h0.AddrOfPinnedObject(), primcount, modestride);
             } 
             finally 
             { 
@@ -1828,7 +1828,7 @@ namespace OpenGL
             try 
             { 
                 // mode is read through the caller's pointer at modestride-byte steps.
-                Delegates.glMultiModeDrawArraysIBM(mode, (IntPtr)h0.AddrOfPinnedObject(), (IntPtr)h1.AddrOfPinnedObject(), primcount, modestride);
+                Delegates.glMultiModeDrawArraysIBM(mode, h0.AddrOfPinnedObject(), h1.AddrOfPinnedObject(), primcount, modestride);
             } 
             finally 
             { 
@@ -1851,7 +1851,7 @@ namespace OpenGL
             try 
             { 
                 // The pinned address is valid only inside this try block.
-                Delegates.glMultiModeDrawArraysIBM(mode, (IntPtr)h0.AddrOfPinnedObject(), count, primcount, modestride);
+                Delegates.glMultiModeDrawArraysIBM(mode, h0.AddrOfPinnedObject(), count, primcount, modestride);
             } 
             finally 
             { 
@@ -1875,7 +1875,7 @@ namespace OpenGL
             try 
             { 
                 // count is a caller-owned pointer holding primcount entries.
-                Delegates.glMultiModeDrawArraysIBM((IntPtr)h0.AddrOfPinnedObject(), (IntPtr)h1.AddrOfPinnedObject(), count, primcount, modestride);
+                Delegates.glMultiModeDrawArraysIBM(h0.AddrOfPinnedObject(), h1.AddrOfPinnedObject(), count, primcount, modestride);
             } 
             finally 
             { 
@@ -1903,7 +1903,7 @@ namespace OpenGL
             try 
             { 
                 // primcount must not exceed the length of any of the three arrays.
-                Delegates.glMultiModeDrawArraysIBM((IntPtr)h0.AddrOfPinnedObject(), (IntPtr)h1.AddrOfPinnedObject(), (IntPtr)h2.AddrOfPinnedObject(), primcount, modestride);
+                Delegates.glMultiModeDrawArraysIBM(h0.AddrOfPinnedObject(), h1.AddrOfPinnedObject(), h2.AddrOfPinnedObject(), primcount, modestride);
             } 
             finally 
             { 

@@ -30,7 +30,7 @@ namespace OpenGL
 				// code, two texture coordinates, three normal and three vertex components. The
 				// arrays are not length-checked here, so a shorter array lets native code read
 				// past its end.
-				Delegates.glReplacementCodeuiTexCoord2fNormal3fVertex3fvSUN((IntPtr)rc, (IntPtr)tc_ptr.AddrOfPinnedObject(), (IntPtr)n, (IntPtr)v);
+				Delegates.glReplacementCodeuiTexCoord2fNormal3fVertex3fvSUN((IntPtr)rc, tc_ptr.AddrOfPinnedObject(), (IntPtr)n, (IntPtr)v);
 			}
 			finally
 			{
@@ -49,7 +49,7 @@ namespace OpenGL
 			GCHandle v_ptr = GCHandle.Alloc(v, GCHandleType.Pinned);
 			try
 			{
-				Delegates.glReplacementCodeuiTexCoord2fNormal3fVertex3fvSUN((IntPtr)rc, (IntPtr)tc_ptr.AddrOfPinnedObject(), (IntPtr)n, (IntPtr)v_ptr.AddrOfPinnedObject());
+				Delegates.glReplacementCodeuiTexCoord2fNormal3fVertex3fvSUN((IntPtr)rc, tc_ptr.AddrOfPinnedObject(), (IntPtr)n, v_ptr.AddrOfPinnedObject());
 			}
 			finally
 			{
@@ -66,7 +66,7 @@ namespace OpenGL
 			GCHandle n_ptr = GCHandle.Alloc(n, GCHandleType.Pinned);
 			try
 			{
-				Delegates.glReplacementCodeuiTexCoord2fNormal3fVertex3fvSUN((IntPtr)rc, (IntPtr)tc_ptr.AddrOfPinnedObject(), (IntPtr)n_ptr.AddrOfPinnedObject(), (IntPtr)v);
+				Delegates.glReplacementCodeuiTexCoord2fNormal3fVertex3fvSUN((IntPtr)rc, tc_ptr.AddrOfPinnedObject(), n_ptr.AddrOfPinnedObject(), (IntPtr)v);
 			}
 			finally
 			{
@@ -86,7 +86,7 @@ namespace OpenGL
 			GCHandle v_ptr = GCHandle.Alloc(v, GCHandleType.Pinned);
 			try
 			{
-				Delegates.glReplacementCodeuiTexCoord2fNormal3fVertex3fvSUN((IntPtr)rc, (IntPtr)tc_ptr.AddrOfPinnedObject(), (IntPtr)n_ptr.AddrOfPinnedObject(), (IntPtr)v_ptr.AddrOfPinnedObject());
+				Delegates.glReplacementCodeuiTexCoord2fNormal3fVertex3fvSUN((IntPtr)rc, tc_ptr.AddrOfPinnedObject(), n_ptr.AddrOfPinnedObject(), v_ptr.AddrOfPinnedObject());
 			}
 			finally
 			{
@@ -102,7 +102,7 @@ namespace OpenGL
 			GCHandle v_ptr = GCHandle.Alloc(v, GCHandleType.Pinned);
 			try
 			{
-				Delegates.glReplacementCodeuiTexCoord2fNormal3fVertex3fvSUN((IntPtr)rc, (IntPtr)tc, (IntPtr)n_ptr.AddrOfPinnedObject(), (IntPtr)v_ptr.AddrOfPinnedObject());
+				Delegates.glReplacementCodeuiTexCoord2fNormal3fVertex3fvSUN((IntPtr)rc, (IntPtr)tc, n_ptr.AddrOfPinnedObject(), v_ptr.AddrOfPinnedObject());
 			}
 			finally
 			{
@@ -122,7 +122,7 @@ namespace OpenGL
 			GCHandle n_ptr = GCHandle.Alloc(n, GCHandleType.Pinned);
 			try
 			{
-				Delegates.glReplacementCodeuiTexCoord2fNormal3fVertex3fvSUN((IntPtr)rc, (IntPtr)tc, (IntPtr)n_ptr.AddrOfPinnedObject(), (IntPtr)v);
+				Delegates.glReplacementCodeuiTexCoord2fNormal3fVertex3fvSUN((IntPtr)rc, (IntPtr)tc, n_ptr.AddrOfPinnedObject(), (IntPtr)v);
 			}
 			finally
 			{
@@ -135,7 +135,7 @@ namespace OpenGL
 			GCHandle v_ptr = GCHandle.Alloc(v, GCHandleType.Pinned);
 			try
 			{
-				Delegates.glReplacementCodeuiTexCoord2fNormal3fVertex3fvSUN((IntPtr)rc, (IntPtr)tc, (IntPtr)n, (IntPtr)v_ptr.AddrOfPinnedObject());
+				Delegates.glReplacementCodeuiTexCoord2fNormal3fVertex3fvSUN((IntPtr)rc, (IntPtr)tc, (IntPtr)n, v_ptr.AddrOfPinnedObject());
 			}
 			finally
 			{
@@ -156,7 +156,7 @@ namespace OpenGL
 			GCHandle v_ptr = GCHandle.Alloc(v, GCHandleType.Pinned);
 			try
 			{
-				Delegates.glReplacementCodeuiTexCoord2fNormal3fVertex3fvSUN((IntPtr)rc_ptr.AddrOfPinnedObject(), (IntPtr)tc_ptr.AddrOfPinnedObject(), (IntPtr)n, (IntPtr)v_ptr.AddrOfPinnedObject());
+				Delegates.glReplacementCodeuiTexCoord2fNormal3fVertex3fvSUN(rc_ptr.AddrOfPinnedObject(), tc_ptr.AddrOfPinnedObject(), (IntPtr)n, v_ptr.AddrOfPinnedObject());
 			}
 			finally
 			{
@@ -172,7 +172,7 @@ namespace OpenGL
 			GCHandle tc_ptr = GCHandle.Alloc(tc, GCHandleType.Pinned);
 			try
 			{
-				Delegates.glReplacementCodeuiTexCoord2fNormal3fVertex3fvSUN((IntPtr)rc_ptr.AddrOfPinnedObject(), (IntPtr)tc_ptr.AddrOfPinnedObject(), (IntPtr)n, (IntPtr)v);
+				Delegates.glReplacementCodeuiTexCoord2fNormal3fVertex3fvSUN(rc_ptr.AddrOfPinnedObject(), tc_ptr.AddrOfPinnedObject(), (IntPtr)n, (IntPtr)v);
 			}
 			finally
 			{
@@ -189,7 +189,7 @@ namespace OpenGL
 			GCHandle v_ptr = GCHandle.Alloc(v, GCHandleType.Pinned);
 			try
 			{
-				Delegates.glReplacementCodeuiTexCoord2fNormal3fVertex3fvSUN((IntPtr)rc_ptr.AddrOfPinnedObject(), (IntPtr)tc_ptr.AddrOfPinnedObject(), (IntPtr)n_ptr.AddrOfPinnedObject(), (IntPtr)v_ptr.AddrOfPinnedObject());
+				Delegates.glReplacementCodeuiTexCoord2fNormal3fVertex3fvSUN(rc_ptr.AddrOfPinnedObject(), tc_ptr.AddrOfPinnedObject(), n_ptr.AddrOfPinnedObject(), v_ptr.AddrOfPinnedObject());
 			}
 			finally
 			{
@@ -207,7 +207,7 @@ namespace OpenGL
 			GCHandle n_ptr = GCHandle.Alloc(n, GCHandleType.Pinned);
 			try
 			{
-				Delegates.glReplacementCodeuiTexCoord2fNormal3fVertex3fvSUN((IntPtr)rc_ptr.AddrOfPinnedObject(), (IntPtr)tc_ptr.AddrOfPinnedObject(), (IntPtr)n_ptr.AddrOfPinnedObject(), (IntPtr)v);
+				Delegates.glReplacementCodeuiTexCoord2fNormal3fVertex3fvSUN(rc_ptr.AddrOfPinnedObject(), tc_ptr.AddrOfPinnedObject(), n_ptr.AddrOfPinnedObject(), (IntPtr)v);
 			}
 			finally
 			{
@@ -223,7 +223,7 @@ namespace OpenGL
 			GCHandle v_ptr = GCHandle.Alloc(v, GCHandleType.Pinned);
 			try
 			{
-				Delegates.glReplacementCodeuiTexCoord2fNormal3fVertex3fvSUN((IntPtr)rc_ptr.AddrOfPinnedObject(), (IntPtr)tc, (IntPtr)n, (IntPtr)v_ptr.AddrOfPinnedObject());
+				Delegates.glReplacementCodeuiTexCoord2fNormal3fVertex3fvSUN(rc_ptr.AddrOfPinnedObject(), (IntPtr)tc, (IntPtr)n, v_ptr.AddrOfPinnedObject());
 			}
 			finally
 			{
@@ -237,7 +237,7 @@ namespace OpenGL
 			GCHandle rc_ptr = GCHandle.Alloc(rc, GCHandleType.Pinned);
 			try
 			{
-				Delegates.glReplacementCodeuiTexCoord2fNormal3fVertex3fvSUN((IntPtr)rc_ptr.AddrOfPinnedObject(), (IntPtr)tc, (IntPtr)n, (IntPtr)v);
+				Delegates.glReplacementCodeuiTexCoord2fNormal3fVertex3fvSUN(rc_ptr.AddrOfPinnedObject(), (IntPtr)tc, (IntPtr)n, (IntPtr)v);
 			}
 			finally
 			{
@@ -252,7 +252,7 @@ namespace OpenGL
 			GCHandle v_ptr = GCHandle.Alloc(v, GCHandleType.Pinned);
 			try
 			{
-				Delegates.glReplacementCodeuiTexCoord2fNormal3fVertex3fvSUN((IntPtr)rc_ptr.AddrOfPinnedObject(), (IntPtr)tc, (IntPtr)n_ptr.AddrOfPinnedObject(), (IntPtr)v_ptr.AddrOfPinnedObject());
+				Delegates.glReplacementCodeuiTexCoord2fNormal3fVertex3fvSUN(rc_ptr.AddrOfPinnedObject(), (IntPtr)tc, n_ptr.AddrOfPinnedObject(), v_ptr.AddrOfPinnedObject());
 			}
 			finally
 			{
@@ -268,7 +268,7 @@ namespace OpenGL
 			GCHandle n_ptr = GCHandle.Alloc(n, GCHandleType.Pinned);
 			try
 			{
-				Delegates.glReplacementCodeuiTexCoord2fNormal3fVertex3fvSUN((IntPtr)rc_ptr.AddrOfPinnedObject(), (IntPtr)tc, (IntPtr)n_ptr.AddrOfPinnedObject(), (IntPtr)v);
+				Delegates.glReplacementCodeuiTexCoord2fNormal3fVertex3fvSUN(rc_ptr.AddrOfPinnedObject(), (IntPtr)tc, n_ptr.AddrOfPinnedObject(), (IntPtr)v);
 			}
 			finally
 			{
@@ -293,7 +293,7 @@ namespace OpenGL
 			GCHandle v_ptr = GCHandle.Alloc(v, GCHandleType.Pinned);
 			try
 			{
-				Delegates.glReplacementCodeuiTexCoord2fVertex3fvSUN((IntPtr)rc, (IntPtr)tc_ptr.AddrOfPinnedObject(), (IntPtr)v_ptr.AddrOfPinnedObject());
+				Delegates.glReplacementCodeuiTexCoord2fVertex3fvSUN((IntPtr)rc, tc_ptr.AddrOfPinnedObject(), v_ptr.AddrOfPinnedObject());
 			}
 			finally
 			{
@@ -307,7 +307,7 @@ namespace OpenGL
 			GCHandle tc_ptr = GCHandle.Alloc(tc, GCHandleType.Pinned);
 			try
 			{
-				Delegates.glReplacementCodeuiTexCoord2fVertex3fvSUN((IntPtr)rc, (IntPtr)tc_ptr.AddrOfPinnedObject(), (IntPtr)v);
+				Delegates.glReplacementCodeuiTexCoord2fVertex3fvSUN((IntPtr)rc, tc_ptr.AddrOfPinnedObject(), (IntPtr)v);
 			}
 			finally
 			{
@@ -320,7 +320,7 @@ namespace OpenGL
 			GCHandle v_ptr = GCHandle.Alloc(v, GCHandleType.Pinned);
 			try
 			{
-				Delegates.glReplacementCodeuiTexCoord2fVertex3fvSUN((IntPtr)rc, (IntPtr)tc, (IntPtr)v_ptr.AddrOfPinnedObject());
+				Delegates.glReplacementCodeuiTexCoord2fVertex3fvSUN((IntPtr)rc, (IntPtr)tc, v_ptr.AddrOfPinnedObject());
 			}
 			finally
 			{
@@ -334,7 +334,7 @@ namespace OpenGL
 			GCHandle v_ptr = GCHandle.Alloc(v, GCHandleType.Pinned);
 			try
 			{
-				Delegates.glReplacementCodeuiTexCoord2fVertex3fvSUN((IntPtr)rc_ptr.AddrOfPinnedObject(), (IntPtr)tc, (IntPtr)v_ptr.AddrOfPinnedObject());
+				Delegates.glReplacementCodeuiTexCoord2fVertex3fvSUN(rc_ptr.AddrOfPinnedObject(), (IntPtr)tc, v_ptr.AddrOfPinnedObject());
 			}
 			finally
 			{
@@ -350,7 +350,7 @@ namespace OpenGL
 			GCHandle v_ptr = GCHandle.Alloc(v, GCHandleType.Pinned);
 			try
 			{
-				Delegates.glReplacementCodeuiTexCoord2fVertex3fvSUN((IntPtr)rc_ptr.AddrOfPinnedObject(), (IntPtr)tc_ptr.AddrOfPinnedObject(), (IntPtr)v_ptr.AddrOfPinnedObject());
+				Delegates.glReplacementCodeuiTexCoord2fVertex3fvSUN(rc_ptr.AddrOfPinnedObject(), tc_ptr.AddrOfPinnedObject(), v_ptr.AddrOfPinnedObject());
 			}
 			finally
 			{
@@ -366,7 +366,7 @@ namespace OpenGL
 			GCHandle tc_ptr = GCHandle.Alloc(tc, GCHandleType.Pinned);
 			try
 			{
-				Delegates.glReplacementCodeuiTexCoord2fVertex3fvSUN((IntPtr)rc_ptr.AddrOfPinnedObject(), (IntPtr)tc_ptr.AddrOfPinnedObject(), (IntPtr)v);
+				Delegates.glReplacementCodeuiTexCoord2fVertex3fvSUN(rc_ptr.AddrOfPinnedObject(), tc_ptr.AddrOfPinnedObject(), (IntPtr)v);
 			}
 			finally
 			{
@@ -380,7 +380,7 @@ namespace OpenGL
 			GCHandle rc_ptr = GCHandle.Alloc(rc, GCHandleType.Pinned);
 			try
 			{
-				Delegates.glReplacementCodeuiTexCoord2fVertex3fvSUN((IntPtr)rc_ptr.AddrOfPinnedObject(), (IntPtr)tc, (IntPtr)v);
+				Delegates.glReplacementCodeuiTexCoord2fVertex3fvSUN(rc_ptr.AddrOfPinnedObject(), (IntPtr)tc, (IntPtr)v);
 			}
 			finally
 			{
@@ -407,7 +407,7 @@ namespace OpenGL
 			GCHandle v_ptr = GCHandle.Alloc(v, GCHandleType.Pinned);
 			try
 			{
-				Delegates.glReplacementCodeuiVertex3fvSUN((IntPtr)rc, (IntPtr)v_ptr.AddrOfPinnedObject());
+				Delegates.glReplacementCodeuiVertex3fvSUN((IntPtr)rc, v_ptr.AddrOfPinnedObject());
 			}
 			finally
 			{
@@ -426,7 +426,7 @@ namespace OpenGL
 			GCHandle v_ptr = GCHandle.Alloc(v, GCHandleType.Pinned);
 			try
 			{
-				Delegates.glReplacementCodeuiVertex3fvSUN((IntPtr)rc_ptr.AddrOfPinnedObject(), (IntPtr)v_ptr.AddrOfPinnedObject());
+				Delegates.glReplacementCodeuiVertex3fvSUN(rc_ptr.AddrOfPinnedObject(), v_ptr.AddrOfPinnedObject());
 			}
 			finally
 			{
@@ -440,7 +440,7 @@ namespace OpenGL
 			GCHandle rc_ptr = GCHandle.Alloc(rc, GCHandleType.Pinned);
 			try
 			{
-				Delegates.glReplacementCodeuiVertex3fvSUN((IntPtr)rc_ptr.AddrOfPinnedObject(), (IntPtr)v);
+				Delegates.glReplacementCodeuiVertex3fvSUN(rc_ptr.AddrOfPinnedObject(), (IntPtr)v);
 			}
 			finally
 			{
@@ -456,7 +456,7 @@ namespace OpenGL
 			GCHandle code_ptr = GCHandle.Alloc(code, GCHandleType.Pinned);
 			try
 			{
-				Delegates.glReplacementCodeuivSUN((IntPtr)code_ptr.AddrOfPinnedObject());
+				Delegates.glReplacementCodeuivSUN(code_ptr.AddrOfPinnedObject());
 			}
 			finally
 			{
@@ -484,7 +484,7 @@ namespace OpenGL
 			GCHandle code_ptr = GCHandle.Alloc(code, GCHandleType.Pinned);
 			try
 			{
-				Delegates.glReplacementCodeusvSUN((IntPtr)code_ptr.AddrOfPinnedObject());
+				Delegates.glReplacementCodeusvSUN(code_ptr.AddrOfPinnedObject());
 			}
 			finally
 			{
@@ -515,7 +515,7 @@ namespace OpenGL
 			GCHandle programs_ptr = GCHandle.Alloc(programs, GCHandleType.Pinned);
 			try
 			{
-				Delegates.glRequestResidentProgramsNV(n, (IntPtr)programs_ptr.AddrOfPinnedObject());
+				Delegates.glRequestResidentProgramsNV(n, programs_ptr.AddrOfPinnedObject());
 			}
 			finally
 			{
@@ -657,7 +657,7 @@ namespace OpenGL
 			GCHandle v_ptr = GCHandle.Alloc(v, GCHandleType.Pinned);
 			try
 			{
-				Delegates.glSecondaryColor3bv((IntPtr)v_ptr.AddrOfPinnedObject());
+				Delegates.glSecondaryColor3bv(v_ptr.AddrOfPinnedObject());
 			}
 			finally
 			{
@@ -678,7 +678,7 @@ namespace OpenGL
 			GCHandle v_ptr = GCHandle.Alloc(v, GCHandleType.Pinned);
 			try
 			{
-				Delegates.glSecondaryColor3bvEXT((IntPtr)v_ptr.AddrOfPinnedObject());
+				Delegates.glSecondaryColor3bvEXT(v_ptr.AddrOfPinnedObject());
 			}
 			finally
 			{
@@ -712,7 +712,7 @@ namespace OpenGL
 			GCHandle v_ptr = GCHandle.Alloc(v, GCHandleType.Pinned);
 			try
 			{
-				Delegates.glSecondaryColor3dv((IntPtr)v_ptr.AddrOfPinnedObject());
+				Delegates.glSecondaryColor3dv(v_ptr.AddrOfPinnedObject());
 			}
 			finally
 			{
@@ -731,7 +731,7 @@ namespace OpenGL
 			GCHandle v_ptr = GCHandle.Alloc(v, GCHandleType.Pinned);
 			try
 			{
-				Delegates.glSecondaryColor3dvEXT((IntPtr)v_ptr.AddrOfPinnedObject());
+				Delegates.glSecondaryColor3dvEXT(v_ptr.AddrOfPinnedObject());
 			}
 			finally
 			{
@@ -766,7 +766,7 @@ namespace OpenGL
 			GCHandle v_ptr = GCHandle.Alloc(v, GCHandleType.Pinned);
 			try
 			{
-				Delegates.glSecondaryColor3fv((IntPtr)v_ptr.AddrOfPinnedObject());
+				Delegates.glSecondaryColor3fv(v_ptr.AddrOfPinnedObject());
 			}
 			finally
 			{
@@ -791,7 +791,7 @@ namespace OpenGL
 			GCHandle v_ptr = GCHandle.Alloc(v, GCHandleType.Pinned);
 			try
 			{
-				Delegates.glSecondaryColor3fvEXT((IntPtr)v_ptr.AddrOfPinnedObject());
+				Delegates.glSecondaryColor3fvEXT(v_ptr.AddrOfPinnedObject());
 			}
 			finally
 			{
@@ -822,7 +822,7 @@ namespace OpenGL
 			GCHandle v_ptr = GCHandle.Alloc(v, GCHandleType.Pinned);
 			try
 			{
-				Delegates.glSecondaryColor3hvNV((IntPtr)v_ptr.AddrOfPinnedObject());
+				Delegates.glSecondaryColor3hvNV(v_ptr.AddrOfPinnedObject());
 			}
 			finally
 			{
@@ -857,7 +857,7 @@ namespace OpenGL
 			GCHandle v_ptr = GCHandle.Alloc(v, GCHandleType.Pinned);
 			try
 			{
-				Delegates.glSecondaryColor3iv((IntPtr)v_ptr.AddrOfPinnedObject());
+				Delegates.glSecondaryColor3iv(v_ptr.AddrOfPinnedObject());
 			}
 			finally
 			{
@@ -876,7 +876,7 @@ namespace OpenGL
 			GCHandle v_ptr = GCHandle.Alloc(v, GCHandleType.Pinned);
 			try
 			{
-				Delegates.glSecondaryColor3ivEXT((IntPtr)v_ptr.AddrOfPinnedObject());
+				Delegates.glSecondaryColor3ivEXT(v_ptr.AddrOfPinnedObject());
 			}
 			finally
 			{
@@ -911,7 +911,7 @@ namespace OpenGL
 			GCHandle v_ptr = GCHandle.Alloc(v, GCHandleType.Pinned);
 			try
 			{
-				Delegates.glSecondaryColor3sv((IntPtr)v_ptr.AddrOfPinnedObject());
+				Delegates.glSecondaryColor3sv(v_ptr.AddrOfPinnedObject());
 			}
 			finally
 			{
@@ -924,7 +924,7 @@ namespace OpenGL
 			GCHandle v_ptr = GCHandle.Alloc(v, GCHandleType.Pinned);
 			try
 			{
-				Delegates.glSecondaryColor3svEXT((IntPtr)v_ptr.AddrOfPinnedObject());
+				Delegates.glSecondaryColor3svEXT(v_ptr.AddrOfPinnedObject());
 			}
 			finally
 			{
@@ -965,7 +965,7 @@ namespace OpenGL
 			GCHandle v_ptr = GCHandle.Alloc(v, GCHandleType.Pinned);
 			try
 			{
-				Delegates.glSecondaryColor3ubv((IntPtr)v_ptr.AddrOfPinnedObject());
+				Delegates.glSecondaryColor3ubv(v_ptr.AddrOfPinnedObject());
 			}
 			finally
 			{
