@@ -1086,9 +1086,7 @@ namespace OpenGL
         {
             // The object is pinned as given, so it must be a blittable array. The driver keeps
             // the address, so the pin is held until the next call replaces it.
-            GCHandle previous = matrixIndexPointerHandle;
             GCHandle h0 = GCHandle.Alloc(pointer, GCHandleType.Pinned);
-            matrixIndexPointerHandle = h0;
             try 
             { 
                 // size, type and stride describe the element layout at the pinned address.
@@ -1097,7 +1095,7 @@ namespace OpenGL
             finally 
             { 
                 // The earlier pin is released once the driver has been given the new address.
-                if (previous.IsAllocated) previous.Free();
+                KeepPinned(ref matrixIndexPointerHandle, h0);
             } 
         } 
 

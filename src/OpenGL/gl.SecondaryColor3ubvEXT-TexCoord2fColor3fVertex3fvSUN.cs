@@ -217,9 +217,7 @@ namespace OpenGL
 			// because the native side trusts size rather than the managed length.
 			// GL writes the hit records later, when RenderMode leaves select mode, so the array
 			// stays pinned until the next SelectBuffer call replaces it.
-			if (selectBufferPin.IsAllocated)
-				selectBufferPin.Free();
-			selectBufferPin = GCHandle.Alloc(buffer, GCHandleType.Pinned);
+			KeepPinned(ref selectBufferPin, GCHandle.Alloc(buffer, GCHandleType.Pinned));
 			Delegates.glSelectBuffer(size, selectBufferPin.AddrOfPinnedObject());
 		}
 
