@@ -733,8 +733,8 @@ namespace GLSharp
             // The copy starts with no display list, so it compiles its own on the next draw
             // instead of sharing or freeing this one.
             m.displayList = null;
-            // Clone(Model) makes the new list share this list's array, so the same child objects
-            // are referenced by both, and they are not reparented.
+            // Clone(Model) gives the new list its own array of the same child objects, and they
+            // are not reparented.
             m.children = (ModelList)children.Clone(m);
             return m;
         }
@@ -766,8 +766,8 @@ namespace GLSharp
             m.displayList = null;
             if (childrenCollection)
             {
-                // Without child cloning the same shared array is used; with it, a new list holds
-                // the cloned children.
+                // Without child cloning a copy of the array holds the same children; with it, a new
+                // list holds the cloned children.
                 m.children = chilrenClone ? new ModelList(m) : (ModelList)children.Clone(m);
                 if (chilrenClone)
                 {

@@ -393,9 +393,8 @@ namespace GLSharp
         /// <returns>インスタンスのコピー</returns>
         public object Clone()
         {
-            // Both the original and the clone refer to the same array until one of them is
-            // resized.
-            ModelList m = new ModelList(this.parent, this.models);
+            // The clone gets its own copy of the array, holding the same models.
+            ModelList m = new ModelList(this.parent, (Model[])this.models.Clone());
             return m;
         }
 
@@ -406,7 +405,7 @@ namespace GLSharp
         /// <returns>インスタンスのコピー</returns>
         public object Clone(Model parent)
         {
-            ModelList m = new ModelList(parent, this.models);
+            ModelList m = new ModelList(parent, (Model[])this.models.Clone());
             m.autoSetParent = autoSetParent;
             return m;
         }

@@ -392,9 +392,7 @@ namespace GLSharp
             [MarshalAs(UnmanagedType.LPArray, SizeConst = 4)]float[] weight,
             ref IntPtr dataOut)
         {
-            // This emits the coordinates at once, inside the current GL begin/end block; the
-            // returned handle is read again in VertexGLDraw.
-            gl.Vertex3dv(coords);
+            // The new vertex is not drawn here: GLU hands the returned handle to VertexGLDraw.
             GCHandle gch = GCHandle.Alloc(coords, GCHandleType.Pinned);
             gchCollection.Add(gch);
             IntPtr pGCHandle = GCHandle.ToIntPtr(gch);

@@ -597,6 +597,7 @@ namespace OpenGL
 		private static System.Runtime.InteropServices.GCHandle colorPointerPin;
 		private static System.Runtime.InteropServices.GCHandle colorPointerEXTPin;
 		private static System.Runtime.InteropServices.GCHandle colorPointerListIBMPin;
+		private static System.Runtime.InteropServices.GCHandle colorPointervINTELPin;
 		
 		// Keeps an array pinned while native code holds its address, releasing the pin it replaces.
 		private static void KeepPinned (ref System.Runtime.InteropServices.GCHandle held, System.Runtime.InteropServices.GCHandle next) {
@@ -666,14 +667,14 @@ namespace OpenGL
 		
 		/// <summary>
 		/// As with the list form, only the array of pointers is pinned, not the memory each entry
-		/// points to.
+		/// points to, and the pin is held until the next call.
 		/// </summary>
 		public static void ColorPointervINTEL (Int32 size, Int32 type, IntPtr[] pointer) {
 			System.Runtime.InteropServices.GCHandle pointer_ptr = System.Runtime.InteropServices.GCHandle.Alloc(pointer, System.Runtime.InteropServices.GCHandleType.Pinned);
 			try {
 				Delegates.glColorPointervINTEL(size, type, pointer_ptr.AddrOfPinnedObject());
 			} finally { 
-				if (pointer_ptr.IsAllocated) pointer_ptr.Free();
+				KeepPinned(ref colorPointervINTELPin, pointer_ptr);
 			}
 		}
 		

@@ -341,6 +341,7 @@ namespace OpenGL
 
 		private static GCHandle normalPointerHandle;
 		private static GCHandle normalPointerListIBMPin;
+		private static GCHandle normalPointervINTELPin;
 
 		/// <summary>
 		/// The handle stays pinned after this method returns and is freed when the next managed
@@ -415,7 +416,7 @@ namespace OpenGL
 
 		/// <summary>
 		/// As with NormalPointerListIBM, only the array of addresses is pinned, not the memory each
-		/// entry points to.
+		/// entry points to, and the pin is held until the next call.
 		/// </summary>
 		public static void NormalPointervINTEL(int type, nint[] pointer)
 		{
@@ -426,7 +427,7 @@ namespace OpenGL
 			}
 			finally
 			{
-				handle.Free();
+				KeepPinned(ref normalPointervINTELPin, handle);
 			}
 		}
 

@@ -618,6 +618,9 @@ namespace OpenGL
         }
 
 
+        // OpenGL reads the pointer list at draw time, so the pin is held until the next call.
+        private static GCHandle texCoordPointervINTELHandle;
+
         /// <summary>
         /// Only the array holding the pointers is pinned, not the buffers it points at.
         /// </summary>
@@ -630,7 +633,7 @@ namespace OpenGL
             }
             finally
             {
-                pointerh.Free();
+                KeepPinned(ref texCoordPointervINTELHandle, pointerh);
             }
         }
 

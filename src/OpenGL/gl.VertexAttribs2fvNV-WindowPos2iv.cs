@@ -10,6 +10,7 @@ namespace OpenGL
         private static GCHandle vertexPointerPin;
         private static GCHandle vertexPointerEXTPin;
         private static GCHandle vertexPointerListIBMPin;
+        private static GCHandle vertexPointervINTELPin;
         private static GCHandle vertexWeightPointerEXTPin;
         private static GCHandle weightPointerARBPin;
         
@@ -454,7 +455,7 @@ namespace OpenGL
         
         /// <summary>
         /// Each entry in pointer is an address owned by the caller. Pinning keeps only the list
-        /// itself fixed during the call.
+        /// itself fixed, until the next call.
         /// </summary>
         public static void VertexPointervINTEL(Int32 size, int type, IntPtr[] pointer)
         {
@@ -466,7 +467,7 @@ namespace OpenGL
             }
             finally
             {
-                pointer_ptr.Free();
+                KeepPinned(ref vertexPointervINTELPin, pointer_ptr);
             }
         }
         

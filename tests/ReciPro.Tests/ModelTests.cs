@@ -44,9 +44,12 @@ namespace ReciPro.Tests
 			Assert.Same(root, b.Parent);
 			Assert.Equal(1, b.GetDepth());
 
-			// A clone's children list parents what is added to it, with or without copied children.
+			// A clone's children list parents what is added to it, with or without copied children,
+			// and reordering it leaves the original's order alone.
 			foreach (Model copy in new[] { (Model)root.Clone(), (Model)root.Clone(true) })
 			{
+				copy.Children.Exchange(0, 1);
+				Assert.Same(a, root.Children[0]);
 				SceneModel c = M("c");
 				copy.Children.Add(c);
 				Assert.Same(copy, c.Parent);
