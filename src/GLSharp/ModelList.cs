@@ -394,7 +394,7 @@ namespace GLSharp
         public object Clone()
         {
             // The clone gets its own copy of the array, holding the same models.
-            ModelList m = new ModelList(this.parent, (Model[])this.models.Clone());
+            ModelList m = new ModelList(this.parent, ToArray());
             return m;
         }
 
@@ -405,7 +405,7 @@ namespace GLSharp
         /// <returns>インスタンスのコピー</returns>
         public object Clone(Model parent)
         {
-            ModelList m = new ModelList(parent, (Model[])this.models.Clone());
+            ModelList m = new ModelList(parent, ToArray());
             m.autoSetParent = autoSetParent;
             return m;
         }
